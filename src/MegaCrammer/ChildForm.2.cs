@@ -223,7 +223,7 @@ namespace MegaCrammer
 				userTestRecord.TeacherEdition = testCreate.ItsTeacherEdition;
 
 				//If choice version
-				if(testCreate.ItsTestType == TEST_TYPE.CHOICE)
+				if(testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
 				{
 					// NumberChoices is only filled for choice tests; other types leave the
 					// record's default.
@@ -574,13 +574,13 @@ namespace MegaCrammer
 						MessageBox.Show("A serious error has occurred.  Please report this error to DrataLio.  Error #:1050.", "Error", MessageBoxButtons.OK , MessageBoxIcon.Error);
 					}
 
-					if(testCreate.ItsTestType == TEST_TYPE.WRITTEN)
+					if(testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK)
 					{
 						questionLablesTextBox[question].BackColor = testCreate.ItsBackgroundColor;
 						answersLabels[question].BackColor = testCreate.ItsBackgroundColor;
 						userAnswersTextBox[question].BackColor = testCreate.ItsBackgroundColor;
 					}
-					else if(testCreate.ItsTestType == TEST_TYPE.CHOICE)
+					else if(testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
 					{
 						choiceGroupBox[question].BackColor = testCreate.ItsBackgroundColor;
 						questionLablesTextBox[question].BackColor = testCreate.ItsBackgroundColor;
@@ -620,7 +620,7 @@ namespace MegaCrammer
 
 						}	
 					}
-					else if(testCreate.ItsTestType == TEST_TYPE.TRUEFALSE)
+					else if(testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 					{
 						questionLablesTextBox[question].BackColor = testCreate.ItsBackgroundColor;
 						choiceGroupBox[question].BackColor = testCreate.ItsBackgroundColor;
@@ -628,7 +628,7 @@ namespace MegaCrammer
 						trueFalseTrueRadioButton[question].BackColor = testCreate.ItsBackgroundColor;
 						answerLabelsTextBox[question].BackColor = testCreate.ItsBackgroundColor;
 					}
-					else if(testCreate.ItsTestType == TEST_TYPE.QA)
+					else if(testCreate.ItsTestType == TEST_TYPE.STUDY_GUIDE)
 					{
 						questionLablesTextBox[question].BackColor = testCreate.ItsBackgroundColor;
 						answerLabelsTextBox[question].BackColor = testCreate.ItsBackgroundColor;
@@ -647,7 +647,7 @@ namespace MegaCrammer
 						AnswersTabTestTitleLabel.BackColor = testCreate.ItsBackgroundColor;
 						AnswersTabAuthorLabel.BackColor = testCreate.ItsBackgroundColor;
 						AnswersTabCommentLabelTextBox.BackColor = testCreate.ItsBackgroundColor;
-						if(testCreate.ItsTestType == TEST_TYPE.TRUEFALSE)
+						if(testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 						{
 							// This extra label is only coloured for true/false tests.
 							answersQuestionOtherLabelsTextBox[question].BackColor = testCreate.ItsBackgroundColor;
@@ -673,7 +673,7 @@ namespace MegaCrammer
 
 				// The check answers button is recoloured for every type except
 				// question-and-answer.
-				if(testCreate.ItsTestType != TEST_TYPE.QA)
+				if(testCreate.ItsTestType != TEST_TYPE.STUDY_GUIDE)
 				{
 					checkAnswersButton.BackColor = testCreate.ItsBackgroundColor;
 				}

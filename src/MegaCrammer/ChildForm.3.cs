@@ -75,14 +75,14 @@ namespace MegaCrammer
 				}
 
 
-				if (testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK_TEST)
+				if (testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK)
 				{
 					// take test tab
 					questionLablesTextBox[i].ForeColor = testCreate.ItsFontColor;
 					answersLabels[i].ForeColor = testCreate.ItsFontColor;
 					userAnswersTextBox[i].ForeColor = testCreate.ItsFontColor;
 				}
-				else if (testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE_TEST)
+				else if (testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
 				{
 					// take test tab
 					choiceGroupBox[i].ForeColor = testCreate.ItsFontColor;
@@ -124,7 +124,7 @@ namespace MegaCrammer
 						choice3TextBox[i].ForeColor = testCreate.ItsFontColor;
 					}
 				}
-				else if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE_TEST)
+				else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 				{
 					questionLablesTextBox[i].ForeColor = testCreate.ItsFontColor;
 					choiceGroupBox[i].ForeColor = testCreate.ItsFontColor;
@@ -132,7 +132,7 @@ namespace MegaCrammer
 					trueFalseTrueRadioButton[i].ForeColor = testCreate.ItsFontColor;
 					answerLabelsTextBox[i].ForeColor = testCreate.ItsFontColor;
 				}
-				else if (testCreate.ItsTestType == TEST_TYPE.SHORT_ESSAY_QUESTIONS_TEST)
+				else if (testCreate.ItsTestType == TEST_TYPE.STUDY_GUIDE)
 				{
 					questionLablesTextBox[i].ForeColor = testCreate.ItsFontColor;
 					answerLabelsTextBox[i].ForeColor = testCreate.ItsFontColor;
@@ -152,7 +152,7 @@ namespace MegaCrammer
 					AnswersTabCommentLabelTextBox.ForeColor = testCreate.ItsFontColor;
 
 
-					if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE_TEST)
+					if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 					{
 						// Only true/false tests use this extra answers-tab control.
 						answersQuestionOtherLabelsTextBox[i].ForeColor = testCreate.ItsFontColor;
@@ -178,7 +178,7 @@ namespace MegaCrammer
 			}
 			// Short essay tests are left out here, so the check-answers button keeps its old
 			// colour on those tests.
-			if (testCreate.ItsTestType != TEST_TYPE.SHORT_ESSAY_QUESTIONS_TEST)
+			if (testCreate.ItsTestType != TEST_TYPE.STUDY_GUIDE)
 				checkAnswersButton.ForeColor = testCreate.ItsFontColor;
 			progForm.setProgressBarValue(100);
 			progForm.setProgressBarLabelText("Test Created!");
@@ -252,10 +252,10 @@ namespace MegaCrammer
 			switch (testCreate.ItsLanguage)
 			{
 
-				case LANGUAGE.ENGLISH:
-					// Only English has separate full and free symbols forms. Every other language
+				case LANGUAGE.ALL_LANGUAGES:
+					// Only all-languages tests have separate full and free symbols forms. Every other language
 					// uses one form for both editions.
-					if (formEditionType == EDITION_TYPE.FULL_EDITION)
+					if (formEditionType != EDITION_TYPE.FREE)
 					{
 						AllSymbolForm sfPtr = new AllSymbolForm(ConnectToSymbolFormTextBox);
 

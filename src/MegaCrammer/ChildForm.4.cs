@@ -1434,31 +1434,31 @@ namespace MegaCrammer
                     // branch cannot be reached.
                     if (qPtr == 1)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_1;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.A;
                     }
                     else if (qPtr == 2)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_2;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.B;
                     }
                     else if (qPtr == 3)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_3;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.C;
                     }
                     else if (qPtr == 4)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_4;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.D;
                     }
                     else if (qPtr == 5)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_5;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.E;
                     }
                     else if (qPtr == 6)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_6;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.F;
                     }
                     else if (qPtr == 7)
                     {
-                        realChoice = MULTIPLE_CHOICE_CHOICES.CHOICE_7;
+                        realChoice = MULTIPLE_CHOICE_CHOICES.G;
                     }
                     else
                     {
@@ -2702,11 +2702,11 @@ namespace MegaCrammer
 
                     if (qPtr == 1)
                     {
-                        trueFalseAnswerChoice = TRUE_OR_FALSE_CHOICES.TRUE;
+                        trueFalseAnswerChoice = TRUE_OR_FALSE_CHOICES.T;
                     }
                     else if (qPtr == 2)
                     {
-                        trueFalseAnswerChoice = TRUE_OR_FALSE_CHOICES.FALSE;
+                        trueFalseAnswerChoice = TRUE_OR_FALSE_CHOICES.F;
                     }
                     else
                     {
@@ -2722,11 +2722,11 @@ namespace MegaCrammer
 
                     // These next if statements choose the TrueFalseQuestionStatement, which is either the question's actual answer
                     // in the case of TRUE or a random answer from another question in the case of FALSE
-                    if (trueFalseAnswerChoice == TRUE_OR_FALSE_CHOICES.TRUE)
+                    if (trueFalseAnswerChoice == TRUE_OR_FALSE_CHOICES.T)
                     {
                         ansOne = testCreate.get_ItsQuestion(test).ItsAnswer;
                     }
-                    else if (trueFalseAnswerChoice == TRUE_OR_FALSE_CHOICES.FALSE)
+                    else if (trueFalseAnswerChoice == TRUE_OR_FALSE_CHOICES.F)
                     {
                         // Per-question seed, built the same way as for multiple-choice
                         // distractors. The division by test is safe, since test is at least 1.

@@ -33,34 +33,34 @@ namespace MegaCrammer
             // for the subject.
             switch (testCreate.ItsSubject)
             {
-                case SUBJECT.subART:
+                case SUBJECT.ART:
                     GradeTabTypeOfTestLabel.Text += "Art";
                     break;
-                case SUBJECT.subENGLISH:
+                case SUBJECT.ENGLISH:
                     GradeTabTypeOfTestLabel.Text += "English";
                     break;
-                case SUBJECT.subFORLANG:
+                case SUBJECT.FOREIGN_LANGUAGE:
                     GradeTabTypeOfTestLabel.Text += "Foreign Language";
                     break;
-                case SUBJECT.subSOCSTU:
+                case SUBJECT.SOCIAL_STUDIES:
                     GradeTabTypeOfTestLabel.Text += "Social Studies";
                     break;
-                case SUBJECT.subMUSIC:
+                case SUBJECT.MUSIC:
                     GradeTabTypeOfTestLabel.Text += "Music";
                     break;
-                case SUBJECT.subMATHS:
+                case SUBJECT.MATH:
                     GradeTabTypeOfTestLabel.Text += "Math";
                     break;
-                case SUBJECT.subGYMHEALTH:
+                case SUBJECT.GYM_HEALTH:
                     GradeTabTypeOfTestLabel.Text += "Gym/Health";
                     break;
-                case SUBJECT.subVOCABULARY:
+                case SUBJECT.VOCABULARY:
                     GradeTabTypeOfTestLabel.Text += "Vocabulary";
                     break;
-                case SUBJECT.subSCIENCE:
+                case SUBJECT.SCIENCE:
                     GradeTabTypeOfTestLabel.Text += "Science";
                     break;
-                case SUBJECT.subOTHER:
+                case SUBJECT.OTHER:
                     // ItsOtherSubject is appended as it stands. If it is empty, nothing is added
                     // after "Test Type: ".
                     GradeTabTypeOfTestLabel.Text += testCreate.ItsOtherSubject;
@@ -76,16 +76,16 @@ namespace MegaCrammer
             // example, English with fibTEST gives "Test Type: English Fill In The Blank Test".
             switch (testCreate.ItsTestType)
             {
-                case TEST_TYPE.mcqTEST:
+                case TEST_TYPE.MULTIPLE_CHOICE:
                     GradeTabTypeOfTestLabel.Text += " Multiple Choice Test";
                     break;
-                case TEST_TYPE.fibTEST:
+                case TEST_TYPE.FILL_IN_THE_BLANK:
                     GradeTabTypeOfTestLabel.Text += " Fill In The Blank Test";
                     break;
-                case TEST_TYPE.studyGUIDE:
+                case TEST_TYPE.STUDY_GUIDE:
                     GradeTabTypeOfTestLabel.Text += " Study Guide";
                     break;
-                case TEST_TYPE.tofTEST:
+                case TEST_TYPE.TRUE_OR_FALSE:
                     GradeTabTypeOfTestLabel.Text += " True Or False Test";
                     break;
                 default:
@@ -98,46 +98,46 @@ namespace MegaCrammer
             // "Test Type: Vocabulary True Or False Test - Language: French".
             switch (testCreate.ItsLanguage)
             {
-                case LANGUAGE.lanALL:
+                case LANGUAGE.ALL_LANGUAGES:
                     GradeTabTypeOfTestLabel.Text += " - Language: All Languages";
                     break;
-                case LANGUAGE.lanDANISH:
+                case LANGUAGE.DANISH:
                     GradeTabTypeOfTestLabel.Text += " - Language: Danish";
                     break;
-                case LANGUAGE.lanDUTCH:
+                case LANGUAGE.DUTCH:
                     GradeTabTypeOfTestLabel.Text += " - Language: Dutch";
                     break;
-                case LANGUAGE.lanFRENCH:
+                case LANGUAGE.FRENCH:
                     GradeTabTypeOfTestLabel.Text += " - Language: French";
                     break;
-                case LANGUAGE.lanGERMAN:
+                case LANGUAGE.GERMAN:
                     GradeTabTypeOfTestLabel.Text += " - Language: German";
                     break;
-                case LANGUAGE.lanGREEK:
+                case LANGUAGE.GREEK:
                     GradeTabTypeOfTestLabel.Text += " - Language: Greek";
                     break;
-                case LANGUAGE.lanHEBREW:
+                case LANGUAGE.HEBREW:
                     GradeTabTypeOfTestLabel.Text += " - Language: Hebrew";
                     break;
-                case LANGUAGE.lanICELANDIC:
+                case LANGUAGE.ICELANDIC:
                     GradeTabTypeOfTestLabel.Text += " - Language: Icelandic";
                     break;
-                case LANGUAGE.lanITALIAN:
+                case LANGUAGE.ITALIAN:
                     GradeTabTypeOfTestLabel.Text += " - Language: Italian";
                     break;
-                case LANGUAGE.lanLATIN:
+                case LANGUAGE.LATIN:
                     GradeTabTypeOfTestLabel.Text += " - Language: Latin";
                     break;
-                case LANGUAGE.lanNORWEGIAN:
+                case LANGUAGE.NORWEGIAN:
                     GradeTabTypeOfTestLabel.Text += " - Language: Norwegian";
                     break;
-                case LANGUAGE.lanPORTUGUESE:
+                case LANGUAGE.PORTUGUESE:
                     GradeTabTypeOfTestLabel.Text += " - Language: Portuguese";
                     break;
-                case LANGUAGE.lanSPANISH:
+                case LANGUAGE.SPANISH:
                     GradeTabTypeOfTestLabel.Text += " - Language: Spanish";
                     break;
-                case LANGUAGE.lanSWEDISH:
+                case LANGUAGE.SWEDISH:
                     GradeTabTypeOfTestLabel.Text += " - Language: Swedish";
                     break;
                 default:
@@ -173,7 +173,7 @@ namespace MegaCrammer
                 // visible next to the chosen one.
                 switch (testCreate.ItsLanguage)
                 {
-                    case LANGUAGE.lanALL:
+                    case LANGUAGE.ALL_LANGUAGES:
                         // The "all languages" picture has a name without the PictureBox suffix,
                         // but it is switched the same way as the rest.
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = true;
@@ -213,7 +213,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanDANISH:
+                    case LANGUAGE.DANISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = true;
@@ -249,7 +249,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanDUTCH:
+                    case LANGUAGE.DUTCH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -285,7 +285,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanFRENCH:
+                    case LANGUAGE.FRENCH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -321,7 +321,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanGERMAN:
+                    case LANGUAGE.GERMAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -357,7 +357,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanGREEK:
+                    case LANGUAGE.GREEK:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -393,7 +393,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanHEBREW:
+                    case LANGUAGE.HEBREW:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -429,7 +429,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanICELANDIC:
+                    case LANGUAGE.ICELANDIC:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -465,7 +465,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanITALIAN:
+                    case LANGUAGE.ITALIAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -501,7 +501,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanLATIN:
+                    case LANGUAGE.LATIN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -537,7 +537,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanNORWEGIAN:
+                    case LANGUAGE.NORWEGIAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -573,7 +573,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanPORTUGUESE:
+                    case LANGUAGE.PORTUGUESE:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -609,7 +609,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanSPANISH:
+                    case LANGUAGE.SPANISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;
@@ -645,7 +645,7 @@ namespace MegaCrammer
                         TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
                         TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
-                    case LANGUAGE.lanSWEDISH:
+                    case LANGUAGE.SWEDISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Visible = false;
                         TypeOfTestForeignVocabularyLanguageDanishPictureBoxGrade.Enabled = false;

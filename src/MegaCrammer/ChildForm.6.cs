@@ -203,7 +203,7 @@ namespace MegaCrammer
                     QuestionsGraded = true;
                 }
             }
-            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
             {
                 typedAnswerCheck = true;
                 for (int typedQuestion = 1; typedQuestion <= testCreate.ItsNumberQuestions; typedQuestion++)
@@ -230,7 +230,7 @@ namespace MegaCrammer
                     tabControl1.Controls.Add(GradeTestTab);
                     TestTestTab.Controls.Remove(checkAnswersButton);
                     tabControl1.Controls.Add(TestTestTab);
-                    if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+                    if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
                     {
                         for (int countQuestions = 1; countQuestions <= testCreate.ItsNumberQuestions; countQuestions++)
                         {
@@ -280,55 +280,55 @@ namespace MegaCrammer
                     if (choice1RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_1;
+                            MULTIPLE_CHOICE_CHOICES.A;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice1[countQuestions];
                     }
                     else if (choice2RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_2;
+                            MULTIPLE_CHOICE_CHOICES.B;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice2[countQuestions];
                     }
                     else if (choice3RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_3;
+                            MULTIPLE_CHOICE_CHOICES.C;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice3[countQuestions];
                     }
                     else if (choice4RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_4;
+                            MULTIPLE_CHOICE_CHOICES.D;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice4[countQuestions];
                     }
                     else if (choice5RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_5;
+                            MULTIPLE_CHOICE_CHOICES.E;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice4[countQuestions];
                     }
                     else if (choice6RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_6;
+                            MULTIPLE_CHOICE_CHOICES.F;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice4[countQuestions];
                     }
                     else if (choice7RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
-                            MULTIPLE_CHOICE_CHOICES.CHOICE_7;
+                            MULTIPLE_CHOICE_CHOICES.G;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             QuestionsOtherAnswersChoice4[countQuestions];
                     }
                 }
             }
-            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
             {
                 for (int countQuestions = 1; countQuestions <= testCreate.ItsNumberQuestions; countQuestions++)
                 {
@@ -337,13 +337,13 @@ namespace MegaCrammer
                         // For true/false, ItsUserAnswer holds the question's statement text, not
                         // the words True or False. The chosen value is held in
                         // ItsTrueFalseChoiceUserAnswer, and that is what grading compares.
-                        testCreate.get_ItsQuestion(countQuestions).ItsTrueFalseChoiceUserAnswer = TRUE_OR_FALSE_CHOICES.TRUE;
+                        testCreate.get_ItsQuestion(countQuestions).ItsTrueFalseChoiceUserAnswer = TRUE_OR_FALSE_CHOICES.T;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer = 
                             TrueFalseQuestionStatement[countQuestions];
                     }
                     else if (trueFalseFalseRadioButton[countQuestions].Checked == trueTest)
                     {
-                        testCreate.get_ItsQuestion(countQuestions).ItsTrueFalseChoiceUserAnswer = TRUE_OR_FALSE_CHOICES.FALSE;
+                        testCreate.get_ItsQuestion(countQuestions).ItsTrueFalseChoiceUserAnswer = TRUE_OR_FALSE_CHOICES.F;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
                             TrueFalseQuestionStatement[countQuestions];
                     }
@@ -488,7 +488,7 @@ namespace MegaCrammer
                 testCreate.ItsNumberQuestionsWrong = numberIncorrect;
                 testCreate.ItsNumberQuestionsPercentRight = grade;
             }
-            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+            else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
             {
                 for (countQuestions = 1; countQuestions <= testCreate.ItsNumberQuestions; countQuestions++)
                 {

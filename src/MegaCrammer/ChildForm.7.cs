@@ -87,7 +87,7 @@ namespace MegaCrammer
                         MessageBox.Show("A serious error has occurred.  Please report this error to DrataLio.  Error #:1280.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
 
-                    if (testCreate.ItsTestType == TEST_TYPE.FREE_RESPONSE)
+                    if (testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK)
                     {
                         userAnswersTextBox[counter].Text = "";
                     }
@@ -128,7 +128,7 @@ namespace MegaCrammer
                                 }
                         }
                     }
-                    else if (testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+                    else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
                     {
                         trueFalseTrueRadioButton[counter].Checked = false;
                         trueFalseFalseRadioButton[counter].Checked = false;

@@ -369,7 +369,7 @@ namespace MegaCrammer
 		/// <summary>
 		/// Dispose the designer components
 		/// </summary>
-		private void jym()
+		private void ReleaseResources()
 		{
 			// components stays null unless the designer created a container, so the check keeps
 			// Dispose from being called through a null reference.

@@ -46,36 +46,36 @@ namespace MegaCrammer
 			AnswersTabTypeOfTestLabel.Text ="Test Type: ";
 			switch(testCreate.ItsSubject)
 			{
-				case SUBJECT.SUBJECT_ART:
+				case SUBJECT.ART:
 					AnswersTabTypeOfTestLabel.Text +="Art";
 					break;
-				case SUBJECT.SUBJECT_ENGLISH:
+				case SUBJECT.ENGLISH:
 					AnswersTabTypeOfTestLabel.Text +="English";
 					break;
-				case SUBJECT.SUBJECT_FOREIGN:
+				case SUBJECT.FOREIGN_LANGUAGE:
 					AnswersTabTypeOfTestLabel.Text +="Foreign Language";
 					break;
-				case SUBJECT.SUBJECT_SOCIALSTUDIES:
+				case SUBJECT.SOCIAL_STUDIES:
 					AnswersTabTypeOfTestLabel.Text +="Social Studies";
 					break;
-				case SUBJECT.SUBJECT_MUSIC:
+				case SUBJECT.MUSIC:
 					AnswersTabTypeOfTestLabel.Text +="Music";
 					break;
-				case SUBJECT.SUBJECT_MATH:
+				case SUBJECT.MATH:
 					AnswersTabTypeOfTestLabel.Text +="Math";
 					break;
-				case SUBJECT.SUBJECT_GYM:
+				case SUBJECT.GYM_HEALTH:
 					AnswersTabTypeOfTestLabel.Text +="Gym/Health";
 					break;
-                case SUBJECT.SUBJECT_VOCABULARY:
+                case SUBJECT.VOCABULARY:
                     AnswersTabTypeOfTestLabel.Text += "Vocabulary";
                     break;
-                case SUBJECT.SUBJECT_SCIENCE:
+                case SUBJECT.SCIENCE:
                     AnswersTabTypeOfTestLabel.Text += "Science";
                     break;
                 // For the catch-all subject the learner's own subject text is shown, so any string
                 // stored in ItsOtherSubject appears as typed.
-                case SUBJECT.SUBJECT_OTHER:
+                case SUBJECT.OTHER:
                     AnswersTabTypeOfTestLabel.Text += testCreate.ItsOtherSubject;
                     break;
 				// An unlisted subject shows an error box and leaves the label as "Test Type: "
@@ -94,10 +94,10 @@ namespace MegaCrammer
 				case TEST_TYPE.FILL_IN_THE_BLANK:
 					AnswersTabTypeOfTestLabel.Text+=" Fill In The Blank Test";
 					break;
-				case TEST_TYPE.STUDY_GUIDE_FLASH_CARDS:
+				case TEST_TYPE.STUDY_GUIDE:
 					AnswersTabTypeOfTestLabel.Text+=" Study Guide";					
 					break;
-				case TEST_TYPE.TRUE_FALSE:
+				case TEST_TYPE.TRUE_OR_FALSE:
 					AnswersTabTypeOfTestLabel.Text+=" True Or False Test";					
 					break;
 				default:
@@ -742,7 +742,7 @@ namespace MegaCrammer
 			// These boxes are created only for true/false tests. For other kinds the array holds
 			// nulls, and only the true/false loop reads it.
 			answersQuestionOtherLabelsTextBox=new TextBox[testCreate.get_ItsQuestionArray().Length];
-			if(testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+			if(testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 				for(int k=1; k<=testCreate.ItsNumberQuestions; ++k)
 					answersQuestionOtherLabelsTextBox[k]=new TextBox();
 
@@ -820,7 +820,7 @@ namespace MegaCrammer
 					answersStatusQuestionsLabels[l].ForeColor = SystemColors.ControlText;
 					// Only CORRECT and WRONG are shown. Any other result leaves the label with no
 					// text or colour and shows an error box.
-					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.CORRECT)
+					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.RIGHT)
 					{
 						answersStatusQuestionsLabels[l].BackColor = Color.Green;
 						answersStatusQuestionsLabels[l].Text="You correctly answered Question " + l + ".";						
@@ -861,7 +861,7 @@ namespace MegaCrammer
 					// Foreign-language and vocabulary prompts are wrapped in a sentence with the
 					// question number. All other subjects show "Question: " and the prompt without
 					// a number.
-					if ( testCreate.ItsSubject == SUBJECT.SUBJECT_FOREIGN ) 
+					if ( testCreate.ItsSubject == SUBJECT.FOREIGN_LANGUAGE ) 
 					{
 						// A "?" is added only when the prompt does not already end with one, so
 						// the line ends with a single question mark. In the wrapped form the added
@@ -874,7 +874,7 @@ namespace MegaCrammer
                             MessageBox.Show("A serious error has occurred.  Please report this error to DrataLio.  Error #:1300.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						
 					}
-					else if ( testCreate.ItsSubject == SUBJECT.SUBJECT_VOCABULARY ) 
+					else if ( testCreate.ItsSubject == SUBJECT.VOCABULARY ) 
 					{
 						if(testCreate.get_ItsQuestion(l).ItsQuestion.EndsWith("?") == true)
 							answersQuestionLabelsTextBox[l].Text="Question " + l + ": " + "What is the definition of \"" + testCreate.get_ItsQuestion(l).ItsQuestion  + "\"";												
@@ -1001,7 +1001,7 @@ namespace MegaCrammer
 					answersStatusQuestionsLabels[l].Location=answersStatusQuestionsLabelLocation;							
 					answersStatusQuestionsLabels[l].ForeColor = SystemColors.ControlText;
 	
-					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.CORRECT)
+					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.RIGHT)
 					{
 						answersStatusQuestionsLabels[l].BackColor = Color.Green;
 						answersStatusQuestionsLabels[l].Text="You correctly answered Question " + l + ".";						
@@ -1038,7 +1038,7 @@ namespace MegaCrammer
 					answersQuestionLabelsTextBox[l].Size = new Size(deriveNewControlLocation.X, deriveAnswersQuestionLabelLocation.Y*2);
 					answersQuestionLabelsTextBox[l].TabIndex = 5;
 					answersQuestionLabelsTextBox[l].Location=answersQuestionLabelLocation;
-					if (testCreate.ItsSubject == SUBJECT.SUBJECT_FOREIGN ) 
+					if (testCreate.ItsSubject == SUBJECT.FOREIGN_LANGUAGE ) 
 					{
 						if(testCreate.get_ItsQuestion(l).ItsQuestion.EndsWith("?") == true)
 							answersQuestionLabelsTextBox[l].Text="Question " + l + ": " + "What is the translation of \"" + testCreate.get_ItsQuestion(l).ItsQuestion  + "\"";												
@@ -1048,7 +1048,7 @@ namespace MegaCrammer
                             MessageBox.Show("A serious error has occurred.  Please report this error to DrataLio.  Error #:1300.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						
 					}
-					else if ( testCreate.ItsSubject == SUBJECT.SUBJECT_VOCABULARY ) 
+					else if ( testCreate.ItsSubject == SUBJECT.VOCABULARY ) 
 					{
 						if(testCreate.get_ItsQuestion(l).ItsQuestion.EndsWith("?") == true)
 							answersQuestionLabelsTextBox[l].Text="Question " + l + ": " + "What is the definition of \"" + testCreate.get_ItsQuestion(l).ItsQuestion  + "\"";												
@@ -1129,7 +1129,7 @@ namespace MegaCrammer
 					AnswersTestTab.Controls.Add(answersRealAnswerQuestionsLabelsTextBox[l]);		
 				}
 			}
-			else if(testCreate.ItsTestType == TEST_TYPE.TRUE_FALSE)
+			else if(testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 			{
                 //below are the questions
 				for(int l=1; l<=testCreate.ItsNumberQuestions; ++l)
@@ -1172,7 +1172,7 @@ namespace MegaCrammer
 					answersStatusQuestionsLabels[l].Location=answersStatusQuestionsLabelLocation;							
 					answersStatusQuestionsLabels[l].ForeColor = SystemColors.ControlText;
 					
-					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.CORRECT)
+					if(testCreate.get_ItsQuestion(l).ItsQuestionResult == RESULT.RIGHT)
 					{
 						answersStatusQuestionsLabels[l].BackColor = Color.Green;
 						answersStatusQuestionsLabels[l].Text="You correctly answered Question " + l + ".";						
@@ -1207,7 +1207,7 @@ namespace MegaCrammer
 					answersQuestionLabelsTextBox[l].Size = new Size(deriveNewControlLocation.X, deriveAnswersQuestionLabelLocation.Y*2);
 					answersQuestionLabelsTextBox[l].TabIndex = 5;
 					answersQuestionLabelsTextBox[l].Location=answersQuestionLabelLocation;
-					if ( testCreate.ItsSubject == SUBJECT.SUBJECT_FOREIGN ) 
+					if ( testCreate.ItsSubject == SUBJECT.FOREIGN_LANGUAGE ) 
 					{
 						if(testCreate.get_ItsQuestion(l).ItsQuestion.EndsWith("?") == true)
 							answersQuestionLabelsTextBox[l].Text="Question " + l + ": " + "What is the translation of \"" + testCreate.get_ItsQuestion(l).ItsQuestion  + "\"";												
@@ -1217,7 +1217,7 @@ namespace MegaCrammer
                             MessageBox.Show("A serious error has occurred.  Please report this error to DrataLio.  Error #:1300.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 						
 					}
-					else if ( testCreate.ItsSubject == SUBJECT.SUBJECT_VOCABULARY ) 
+					else if ( testCreate.ItsSubject == SUBJECT.VOCABULARY ) 
 					{
 						if(testCreate.get_ItsQuestion(l).ItsQuestion.EndsWith("?") == true)
 							answersQuestionLabelsTextBox[l].Text="Question " + l + ": " + "What is the definition of \"" + testCreate.get_ItsQuestion(l).ItsQuestion  + "\"";												

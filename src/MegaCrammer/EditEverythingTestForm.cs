@@ -823,12 +823,12 @@ namespace MegaCrammer
 			{
 				double numberF, totalF, indexF;
 				double valueDouble = 6;
-				test.ItsQuestion[i].ItsQuestion = moreQuestionsTextBoxes[i].Text;
-				test.ItsQuestion[i].ItsAnswer = moreAnswerTextBoxes[i].Text;
+				test.get_ItsQuestion(i).ItsQuestion = moreQuestionsTextBoxes[i].Text;
+				test.get_ItsQuestion(i).ItsAnswer = moreAnswerTextBoxes[i].Text;
 				// The original order and the quiz order are both reset to the on-screen order
 				// before shuffling.
-				test.ItsQuestion[i].ItsQuestionOrderNumber = i;
-				test.ItsQuestion[i].ItsOriginalOrderNumber = i;
+				test.get_ItsQuestion(i).ItsQuestionOrderNumber = i;
+				test.get_ItsQuestion(i).ItsOriginalOrderNumber = i;
 
 				indexF = (Double)i;
 				totalF = (Double)numberTotalQuestion;
@@ -914,7 +914,7 @@ namespace MegaCrammer
 				case SUBJECT.MATH:
 					this.Text = this.Text + " Math";
 					break;
-				case SUBJECT.GYM:
+				case SUBJECT.GYM_HEALTH:
 					this.Text = this.Text + " Gym/Health";
 					break;
 				case SUBJECT.VOCABULARY:
@@ -938,16 +938,16 @@ namespace MegaCrammer
 			TestType -= 6; //test types are represented as numbers 6-9
 			switch (TestType)
 			{
-				case TEST_TYPE.MC_TEST - 6:
+				case TEST_TYPE.MULTIPLE_CHOICE - 6:
 					this.Text = this.Text + " Multiple Choice Test";
 					break;
-				case TEST_TYPE.FILL_IN_BLANK_TEST - 6:
+				case TEST_TYPE.FILL_IN_THE_BLANK - 6:
 					this.Text = this.Text + " Fill In The Blank Test";
 					break;
 				case TEST_TYPE.STUDY_GUIDE - 6:
 					this.Text = this.Text + " Study Guide";
 					break;
-				case TEST_TYPE.TORF_TEST - 6:
+				case TEST_TYPE.TRUE_OR_FALSE - 6:
 					this.Text = this.Text + " True Or False Test";
 					break;
 				default:
@@ -1044,13 +1044,13 @@ namespace MegaCrammer
 			textFontType = new Font("Times New Roman", 12);
 
 			//set the minimum number of questions
-			if(KTest.ItsTestType == TEST_TYPE.MC_TEST)
+			if(KTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
 			{
 				// A multiple-choice test needs at least as many questions as it has choices.
 				// True-or-false needs 2, and every other type needs 1.
 				minTotalQuestion = KTest.ItsNumberChoices;
 			}
-			else if(KTest.ItsTestType == TEST_TYPE.TORF_TEST)
+			else if(KTest.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
 			{
 				minTotalQuestion = 2;
 			}
@@ -1104,7 +1104,7 @@ namespace MegaCrammer
 			CreatePreviousQuestions();
 
 			//set the less questions button to be disabled if nescessary
-			if( (KTest.ItsTestType == TEST_TYPE.FILL_IN_BLANK_TEST && KTest.ItsNumberQuestions <= 1) || (KTest.ItsTestType == TEST_TYPE.TORF_TEST && KTest.ItsNumberQuestions <= 2) || (KTest.ItsTestType == TEST_TYPE.MC_TEST && KTest.ItsNumberQuestions <= KTest.ItsNumberChoices) )
+			if( (KTest.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK && KTest.ItsNumberQuestions <= 1) || (KTest.ItsTestType == TEST_TYPE.TRUE_OR_FALSE && KTest.ItsNumberQuestions <= 2) || (KTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE && KTest.ItsNumberQuestions <= KTest.ItsNumberChoices) )
 			{
 				this.LessQuestionsButton.Enabled = false;
 			}
@@ -1924,7 +1924,7 @@ namespace MegaCrammer
 						this.moreQuestionsTextBoxes[i].TabIndex = TabIndex;
 						// Rows are filled from the test's 1-based question list, the same
 						// numbering loadTestData writes back.
-						this.moreQuestionsTextBoxes[i].Text = this.KTest.ItsQuestion[i].ItsQuestion;
+						this.moreQuestionsTextBoxes[i].Text = this.KTest.get_ItsQuestion(i).ItsQuestion;
 						this.moreQuestionsTextBoxes[i].Leave += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Leave);
 						this.moreQuestionsTextBoxes[i].Enter += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Enter);
 						TabIndex = TabIndex + 1;
@@ -1946,7 +1946,7 @@ namespace MegaCrammer
 						this.moreAnswerTextBoxes[i].Name = "AnswerTextBox[1]";
 						this.moreAnswerTextBoxes[i].Size = new System.Drawing.Size(180, 20);
 						this.moreAnswerTextBoxes[i].TabIndex = TabIndex;
-						this.moreAnswerTextBoxes[i].Text = this.KTest.ItsQuestion[i].ItsAnswer;
+						this.moreAnswerTextBoxes[i].Text = this.KTest.get_ItsQuestion(i).ItsAnswer;
 						this.moreAnswerTextBoxes[i].Leave += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Leave);
 						this.moreAnswerTextBoxes[i].Enter += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Enter);
 						TabIndex = TabIndex + 1;
@@ -1968,7 +1968,7 @@ namespace MegaCrammer
 						this.moreQuestionsTextBoxes[i].Name = "QuestionTextBox";
 						this.moreQuestionsTextBoxes[i].Size = new System.Drawing.Size(260, 20);
 						this.moreQuestionsTextBoxes[i].TabIndex = TabIndex;
-						this.moreQuestionsTextBoxes[i].Text = this.KTest.ItsQuestion[i].ItsQuestion;
+						this.moreQuestionsTextBoxes[i].Text = this.KTest.get_ItsQuestion(i).ItsQuestion;
 						this.moreQuestionsTextBoxes[i].Leave += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Leave);
 						this.moreQuestionsTextBoxes[i].Enter += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Enter);
 						TabIndex = TabIndex + 1;
@@ -1983,7 +1983,7 @@ namespace MegaCrammer
 						this.moreAnswerTextBoxes[i].Name = "AnswerTextBox[1]";
 						this.moreAnswerTextBoxes[i].Size = new System.Drawing.Size(242, 20);
 						this.moreAnswerTextBoxes[i].TabIndex = TabIndex;
-						this.moreAnswerTextBoxes[i].Text = this.KTest.ItsQuestion[i].ItsAnswer;
+						this.moreAnswerTextBoxes[i].Text = this.KTest.get_ItsQuestion(i).ItsAnswer;
 						this.moreAnswerTextBoxes[i].Leave += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Leave);
 						this.moreAnswerTextBoxes[i].Enter += new System.EventHandler(this.moreQuestionsAnswersTextBoxes_Enter);
 						TabIndex = TabIndex + 1;

@@ -578,7 +578,7 @@ namespace MegaCrammer
 			editTest = new test();
 			editTest = tempTest;
 
-			if(formEdition == EDITION_TYPE.FULL)
+			if(formEdition == EDITION_TYPE.PRO_TEACHER)
 			{
 				OtherTeacherEditionCheckBox.Enabled = true;
 				OtherTeacherEditionCheckBox.Checked = true;
@@ -634,7 +634,7 @@ namespace MegaCrammer
 				case SUBJECT.MATH:
 					SubjectMathRadioButton.Checked = true;
 					break;
-				case SUBJECT.GYM:
+				case SUBJECT.GYM_HEALTH:
 					SubjectGymRadioButton.Checked = true;
 					break;
 				case SUBJECT.VOCABULARY:
@@ -655,7 +655,7 @@ namespace MegaCrammer
 				languageTemp = editTest.ItsLanguage;
 				switch(languageTemp)
 				{
-					case LANGUAGE.ALL:
+					case LANGUAGE.ALL_LANGUAGES:
 						LanguageAllRadioButton.Checked = true;
 						break;
 					case LANGUAGE.DANISH:
@@ -871,7 +871,7 @@ namespace MegaCrammer
 				}
 				else if(true == SubjectGymRadioButton.Checked)
 				{
-					editTest.ItsSubject = SUBJECT.GYM;
+					editTest.ItsSubject = SUBJECT.GYM_HEALTH;
 					boolEditionIncomplete = true;
 				}
 				else if(true == SubjectMathRadioButton.Checked)
@@ -936,7 +936,7 @@ namespace MegaCrammer
 				{
 					if(true == LanguageAllRadioButton.Checked)
 					{
-						editTest.ItsLanguage = LANGUAGE.ALL;
+						editTest.ItsLanguage = LANGUAGE.ALL_LANGUAGES;
 						boolEditionIncomplete = true;
 					}
 					else if(true == LanguageDanishRadioButton.Checked)
@@ -1013,9 +1013,9 @@ namespace MegaCrammer
 				}//if(true == SubjectForeignLanguageRadioButton.Checked)
 				else
 				{
-					// Any subject other than Foreign Language is stored with LANGUAGE.ALL,
+					// Any subject other than Foreign Language is stored with LANGUAGE.ALL_LANGUAGES,
 					// whatever the language buttons show.
-					editTest.ItsLanguage = LANGUAGE.ALL;
+					editTest.ItsLanguage = LANGUAGE.ALL_LANGUAGES;
 					boolEditionIncomplete = true;
 				}
 

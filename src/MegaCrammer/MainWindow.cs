@@ -142,7 +142,7 @@ namespace MegaCrammer
                         success = false;
                     }
 
-                    if ((this.formTest.ItsTeacherEdition == false) && (this.formTest.ItsLanguage != LANGUAGE.ENGLISH) && (this.formTest.ItsLanguage != LANGUAGE.KOREAN_UNICODE) && (this.formTest.ItsLanguage != LANGUAGE.INDONESIAN) && (this.formTest.ItsLanguage != LANGUAGE.LATIN) && (this.formTest.ItsLanguage != LANGUAGE.SPANISH))
+                    if ((this.formTest.ItsTeacherEdition == false) && (this.formTest.ItsLanguage != LANGUAGE.ALL_LANGUAGES) && (this.formTest.ItsLanguage != LANGUAGE.FRENCH) && (this.formTest.ItsLanguage != LANGUAGE.GERMAN) && (this.formTest.ItsLanguage != LANGUAGE.LATIN) && (this.formTest.ItsLanguage != LANGUAGE.SPANISH))
                     {
                         MessageBox.Show("A test with this language is not supported with this edition of MegaCrammer.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         success = false;
@@ -660,7 +660,7 @@ namespace MegaCrammer
           
             ChildForm testForm = null;
 
-            if (this.formTest.ItsTestType == TEST_TYPE.KANJI_READING_UNIONJACK || this.formTest.ItsTestType == TEST_TYPE.KANJI_READING_UNIONJACK_UNICODE_LOCAL_TYPE || this.formTest.ItsTestType == TEST_TYPE.KANJI_READING_UNIONJACK_UNICODE)
+            if (this.formTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE || this.formTest.ItsTestType == TEST_TYPE.TRUE_OR_FALSE || this.formTest.ItsTestType == TEST_TYPE.STUDY_GUIDE)
             {
                 MessageBox.Show("Only fill in the blank tests can use the language symbols.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

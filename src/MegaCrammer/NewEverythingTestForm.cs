@@ -857,7 +857,7 @@ namespace MegaCrammer
 			formEditionType=formEdition;
 			// In the demo edition, colours, the custom image and the reset button stay disabled,
 			// even after More is clicked.
-			if (formEditionType==EDITION_TYPE.INTERNET_DEMOSTRATION)
+			if (formEditionType==EDITION_TYPE.FREE)
 			{
 				ChangeColorButton.Enabled=false;
 				ChangeBackgroundColorButton.Enabled=false;
@@ -1212,7 +1212,7 @@ namespace MegaCrammer
 				case LANGUAGE.ALL_LANGUAGES:
 					// The demo edition gets the free all-languages palette instead of the full
 					// one.
-					if (formEditionType!=EDITION_TYPE.INTERNET_DEMOSTRATION)
+					if (formEditionType!=EDITION_TYPE.FREE)
 					{
 						allForm=new AllSymbolForm(ConnectToSymbolFormTextBox);
 						if (allForm.getNumberSymbolsFormsOpen()==1)
@@ -1730,7 +1730,7 @@ namespace MegaCrammer
 			// to 1000. The demo edition stops at 20. The count is raised before this check and
 			// lowered again in the two branches below when the limit is hit, so
 			// numberTotalQuestion never passes the limit.
-			if ((formEditionType!=EDITION_TYPE.INTERNET_DEMOSTRATION && numberTotalQuestion!=1001)||(formEditionType==EDITION_TYPE.INTERNET_DEMOSTRATION && numberTotalQuestion!=21))
+			if ((formEditionType!=EDITION_TYPE.FREE && numberTotalQuestion!=1001)||(formEditionType==EDITION_TYPE.FREE && numberTotalQuestion!=21))
 			{
 				// A slot left over from an earlier Less click is replaced by new controls here, so
 				// nothing typed in the removed row comes back.
@@ -1846,12 +1846,12 @@ namespace MegaCrammer
 					LessQuestionsButton.Enabled=true;
 				}
 			}
-			else if (formEditionType!=EDITION_TYPE.INTERNET_DEMOSTRATION)
+			else if (formEditionType!=EDITION_TYPE.FREE)
 			{
 				MessageBox.Show("You can only create 1000 questions in this edition.", "Warning",MessageBoxButtons.OK, MessageBoxIcon.Warning); 
 				numberTotalQuestion=numberTotalQuestion-1;
 			}
-			else if (formEditionType==EDITION_TYPE.INTERNET_DEMOSTRATION)
+			else if (formEditionType==EDITION_TYPE.FREE)
 			{
 				MessageBox.Show("You can only create 20 questions in this edition.", "Warning",MessageBoxButtons.OK, MessageBoxIcon.Warning); 
 				numberTotalQuestion=numberTotalQuestion-1;

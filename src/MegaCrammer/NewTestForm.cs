@@ -598,7 +598,7 @@ namespace MegaCrammer
 
 			//This segment will allow or disallow the Teacher's Edition Type check box
 			//based upon the edition_type of form that is still open.
-			if(formEdition == EDITION_TYPE.BASIC)
+			if(formEdition == EDITION_TYPE.PRO_TEACHER)
 			{
 				OtherTeacherEditionCheckBox.Enabled = true;
 				OtherTeacherEditionCheckBox.Checked = true;
@@ -713,7 +713,7 @@ namespace MegaCrammer
 			}//end of else if(SubjectSocialStudiesRadioButton.Checked==PROCESS_CONTINUE)
 			else if(SubjectOtherRadioButton.Checked == PROCESS_CONTINUE && SubjectOtherTextBox.Text != "")
 			{
-				newTest.ItsSubject = SUBJECT.OTHER_SPECIFIED;
+				newTest.ItsSubject = SUBJECT.OTHER;
 				newTest.ItsOtherSubject = SubjectOtherTextBox.Text;
 				inputErrorOccurred = PROCESS_CONTINUE;
 				breakFromForm = PROCESS_CONTINUE;
@@ -741,7 +741,7 @@ namespace MegaCrammer
 				{
 					if(LanguageAllRadioButton.Checked == PROCESS_CONTINUE)
 					{
-						newTest.ItsLanguage = LANGUAGE.ALL;
+						newTest.ItsLanguage = LANGUAGE.ALL_LANGUAGES;
 						inputErrorOccurred = PROCESS_CONTINUE;
 						breakFromForm = PROCESS_CONTINUE;
 					}//end of if(LanguageAllRadioButton.Checked==PROCESS_CONTINUE)
@@ -831,9 +831,9 @@ namespace MegaCrammer
 					//so the language is left at its default value.
 				else
 				{
-					// Subjects other than Foreign Language always store LANGUAGE.ALL. Any pick
+					// Subjects other than Foreign Language always store LANGUAGE.ALL_LANGUAGES. Any pick
 					// left in the disabled language box is ignored.
-					newTest.ItsLanguage = LANGUAGE.ALL;
+					newTest.ItsLanguage = LANGUAGE.ALL_LANGUAGES;
 					inputErrorOccurred = PROCESS_CONTINUE;
 					breakFromForm = PROCESS_CONTINUE;
 				} //end of else
@@ -847,7 +847,7 @@ namespace MegaCrammer
 				// so the user must pick one explicitly.
 				if(TypeFillBlankRadioButton.Checked == PROCESS_CONTINUE)
 				{
-					newTest.ItsTestType = TEST_TYPE.FILL_IN_BLANK;
+					newTest.ItsTestType = TEST_TYPE.FILL_IN_THE_BLANK;
 					inputErrorOccurred = PROCESS_CONTINUE;
 					breakFromForm = PROCESS_CONTINUE;
 				}//end of if(TypeFillBlankRadioButton.Checked==PROCESS_CONTINUE)

@@ -271,10 +271,10 @@ private void InitializeOtherComponents(MC_FUNCTION tempFormFunction, EDITION_TYP
 	this.editionToUpgradeTo = tempFormEditionToUpgradeTo;
 	this.formEditionType = tempFormEditionType;
 	
-	if (formEditionType == EDITION_TYPE.Free) 
+	if (formEditionType == EDITION_TYPE.FREE) 
 	{
 		// free edition
-		if (editionToUpgradeTo == EDITION_TYPE.Teacher)
+		if (editionToUpgradeTo == EDITION_TYPE.PRO_TEACHER)
 		{
 			// This edits the designer text from the resource file by swapping the word " pro "
 			// with its spaces, so if that resource stops containing " pro " the label keeps its
@@ -282,7 +282,7 @@ private void InitializeOtherComponents(MC_FUNCTION tempFormFunction, EDITION_TYP
 			label1.Text = label1.Text.Replace(" pro ", " teacher ");
 		}
 	}
-	else if (formEditionType == EDITION_TYPE.Pro)
+	else if (formEditionType == EDITION_TYPE.PRO)
 	{
 		// A pro user can only move up to teacher, so the whole message is replaced instead of
 		// edited, and the free-edition button is relabelled to match.
@@ -420,12 +420,12 @@ private void button3_Click(object sender, EventArgs e)
 {
 	// Only Pro and Teacher targets open a store page, and for any other target edition the button
 	// does nothing.
-	if (editionToUpgradeTo == EDITION_TYPE.Pro) 
+	if (editionToUpgradeTo == EDITION_TYPE.PRO) 
 	{
 		// Process.Start with a web address hands it to the system's default browser.
 		System.Diagnostics.Process.Start("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=1");
 	}
-	else if (editionToUpgradeTo == EDITION_TYPE.Teacher)
+	else if (editionToUpgradeTo == EDITION_TYPE.PRO_TEACHER)
 	{
 		System.Diagnostics.Process.Start("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=8");
 	}

@@ -187,7 +187,7 @@ namespace MegaCrammer
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.Resources.ComponentResourceManager resources = new System.Resources.ComponentResourceManager(typeof(TestWizard));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TestWizard));
 			this.CreatingTestPercentLabel = new System.Windows.Forms.Label();
 			this.CreatingTestProgressBar = new System.Windows.Forms.ProgressBar();
 			this.CreatingTestLabel = new System.Windows.Forms.Label();

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// Runs test code on an STA thread with a message loop, and answers the modal dialogs
+/// (message boxes included) that the program opens, recording their texts.
+/// </summary>
+public static class Harness
+{
+    public static readonly List<string> Dialogs = new List<string>();
+    public static Func<Form, DialogResult> Answer = f => DialogResult.OK;
+
+    public static void Run(Action body)
+    {
+        Exception failure = null;
+        Thread thread = new Thread(() =>
+        {
+            Dialogs.Clear();
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.Modal)
+                    {
+                        Dialogs.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        f.DialogResult = Answer(f);
+                    }
+                }
+            };
+            closer.Start();
+            try { body(); }
+            catch (Exception ex) { failure = ex; }
+            closer.Stop();
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        thread.Join();
+        if (failure != null)
+            throw new Exception("failed on the UI thread", failure);
+    }
+
+    public static object Field(object o, string name)
+    {
+        return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+    }
+
+    public static object Call(object o, string name, params object[] args)
+    {
+        return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
+    }
+}
