@@ -12,7 +12,8 @@ using System.Windows.Forms;
 public static class Harness
 {
     public static readonly List<string> Dialogs = new List<string>();
-    public static Func<Form, DialogResult> Answer = f => DialogResult.OK;
+    /// <summary>What each dialog is answered with, from its form and its recorded text.</summary>
+    public static Func<Form, string, DialogResult> Answer;
 
     public static void Run(Action body)
     {
@@ -20,6 +21,7 @@ public static class Harness
         Thread thread = new Thread(() =>
         {
             Dialogs.Clear();
+            Answer = (f, text) => DialogResult.OK;
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
             closer.Tick += (s, e) =>
             {
@@ -27,8 +29,10 @@ public static class Harness
                 {
                     if (f.Modal)
                     {
-                        Dialogs.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
-                        f.DialogResult = Answer(f);
+                        FieldInfo message = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        string text = f.Text + ": " + (message != null ? message.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                        Dialogs.Add(text);
+                        f.DialogResult = Answer(f, text);
                     }
                 }
             };
