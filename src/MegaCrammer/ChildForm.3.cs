@@ -185,6 +185,111 @@ namespace MegaCrammer
 			progForm.Close();
 		}
 
+		// This function changes the font of all objects on the form to the
+		// font chosen by the user.  The header labels keep their own sizes.
+		public void ChangeFont()
+		{
+			bool changeFont = true;
+
+			int i;
+			ProgressForm progForm = null;
+			double temp2;
+
+			DialogResult fontDialogResult = fontDialog.ShowDialog();
+			// On cancel, the font is not changed and the test is not marked as modified.
+			if (fontDialogResult == DialogResult.Cancel)
+				return;
+
+			testCreate.ItsFont = fontDialog.Font;
+			TestModifiedAfterLastSaved = true;
+
+			progForm = new ProgressForm(MC_FUNCTION.CHANGE_FONT_COLOR_CHILD_WINDOW);
+			progForm.Show();
+			progForm.setProgressBarValue(1);
+			progForm.setProgressBarLabelText("Changing Font...");
+
+			// This is for every type of test
+			TestTabTypeOfTestLabel.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+			TestTabTestTitleLabel.Font = new Font(testCreate.ItsFont.Name, 26F, testCreate.ItsFont.Style);
+			TestTabAuthorLabel.Font = new Font(testCreate.ItsFont.Name, 16F, testCreate.ItsFont.Style);
+			TestTabCommentLabelTextBox.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+
+			for (i=1; i<=testCreate.ItsNumberQuestions; i++)
+			{
+				temp2 = (double) i / (double) (testCreate.ItsNumberQuestions) * 100;
+				progForm.setProgressBarValue(temp2 >= 99.0 ? 99 : (int) (Math.Floor(temp2) + 1.0));
+				progForm.setProgressBarLabelText("Creating Questions...");
+
+				// The radio buttons keep the fixed fonts ChildForm.4.cs gives them.
+				questionLablesTextBox[i].Font = testCreate.ItsFont;
+				if (testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK)
+				{
+					answersLabels[i].Font = testCreate.ItsFont;
+					userAnswersTextBox[i].Font = testCreate.ItsFont;
+				}
+				else if (testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
+				{
+					choiceGroupBox[i].Font = testCreate.ItsFont;
+					choice1TextBox[i].Font = testCreate.ItsFont;
+					choice2TextBox[i].Font = testCreate.ItsFont;
+					if (testCreate.ItsNumberChoices >= 3)
+						choice3TextBox[i].Font = testCreate.ItsFont;
+					if (testCreate.ItsNumberChoices >= 4)
+						choice4TextBox[i].Font = testCreate.ItsFont;
+					if (testCreate.ItsNumberChoices >= 5)
+						choice5TextBox[i].Font = testCreate.ItsFont;
+					if (testCreate.ItsNumberChoices >= 6)
+						choice6TextBox[i].Font = testCreate.ItsFont;
+					if (testCreate.ItsNumberChoices >= 7)
+						choice7TextBox[i].Font = testCreate.ItsFont;
+				}
+				else if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
+				{
+					choiceGroupBox[i].Font = testCreate.ItsFont;
+					answerLabelsTextBox[i].Font = testCreate.ItsFont;
+				}
+				else if (testCreate.ItsTestType == TEST_TYPE.STUDY_GUIDE)
+				{
+					answerLabelsTextBox[i].Font = testCreate.ItsFont;
+				}
+
+				// The answers tab exists only after the test has been graded.
+				if (QuestionsGraded == changeFont)
+				{
+					if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
+						answersQuestionOtherLabelsTextBox[i].Font = testCreate.ItsFont;
+					answersStatusQuestionsLabels[i].Font = testCreate.ItsFont;
+					answersQuestionLabelsTextBox[i].Font = testCreate.ItsFont;
+					answersUserAnswerQuestionsLabelsTextBox[i].Font = testCreate.ItsFont;
+					answersRealAnswerQuestionsLabelsTextBox[i].Font = testCreate.ItsFont;
+				}
+			}
+			if (QuestionsGraded == changeFont)
+			{
+				// Change the font for the answers tab
+				AnswersTabTypeOfTestLabel.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+				AnswersTabTestTitleLabel.Font = new Font(testCreate.ItsFont.Name, 26F, testCreate.ItsFont.Style);
+				AnswersTabAuthorLabel.Font = new Font(testCreate.ItsFont.Name, 16F, testCreate.ItsFont.Style);
+				AnswersTabCommentLabelTextBox.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+				BottomSpace.Font = testCreate.ItsFont;
+
+				// Change the font for the grade tab
+				GradeTabTypeOfTestLabel.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+				GradeTabTestTitleLabel.Font = new Font(testCreate.ItsFont.Name, 26F, testCreate.ItsFont.Style);
+				GradeTabAuthorLabel.Font = new Font(testCreate.ItsFont.Name, 16F, testCreate.ItsFont.Style);
+				GradeTabCommentLabelTextBox.Font = new Font(testCreate.ItsFont.Name, 11.25F, testCreate.ItsFont.Style);
+				gradeNumberQuestionsRightLabel.Font = testCreate.ItsFont;
+				gradeNumberQuestionsWrongLabel.Font = testCreate.ItsFont;
+				gradePercentRightLabel.Font = testCreate.ItsFont;
+			}
+			// Study guides have no check-answers button.
+			if (testCreate.ItsTestType != TEST_TYPE.STUDY_GUIDE)
+				checkAnswersButton.Font = testCreate.ItsFont;
+			progForm.setProgressBarValue(100);
+			progForm.setProgressBarLabelText("Font Changed!");
+			progForm.Close();
+		}
+
 		public void TaketestCreate()
 		{
 		}

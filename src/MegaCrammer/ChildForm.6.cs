@@ -44,12 +44,16 @@ namespace MegaCrammer
                     CreateAnswersTab();
                     CreateGradeTab();
 
-                    // The test tab is removed and then added again after the answers and grade
-                    // tabs, so the tab order ends up as answers, grade, test. Removing the check
-                    // button keeps the same test from being graded a second time.
-                    tabControl1.Controls.Remove(TestTestTab);
+                    // The answers and grade tabs are added, and the answers tab shown, before the
+                    // test tab is removed and added again, so the tab order ends up as answers,
+                    // grade, test and the tab control is never left without a page (under Mono,
+                    // removing its last page while the check button has the focus throws).
+                    // Removing the check button keeps the same test from being graded a second
+                    // time.
                     tabControl1.Controls.Add(AnswersTestTab);
                     tabControl1.Controls.Add(GradeTestTab);
+                    tabControl1.SelectedTab = AnswersTestTab;
+                    tabControl1.Controls.Remove(TestTestTab);
                     // The button is taken out before the test tab is added back, so the tab
                     // returns without it.
                     TestTestTab.Controls.Remove(checkAnswersButton);
@@ -164,9 +168,10 @@ namespace MegaCrammer
                     CreateAnswersTab();
                     CreateGradeTab();
 
-                    tabControl1.Controls.Remove(TestTestTab);
                     tabControl1.Controls.Add(AnswersTestTab);
                     tabControl1.Controls.Add(GradeTestTab);
+                    tabControl1.SelectedTab = AnswersTestTab;
+                    tabControl1.Controls.Remove(TestTestTab);
                     TestTestTab.Controls.Remove(checkAnswersButton);
                     tabControl1.Controls.Add(TestTestTab);
                     if (testCreate.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
@@ -225,9 +230,10 @@ namespace MegaCrammer
                     CreateAnswersTab();
                     CreateGradeTab();
 
-                    tabControl1.Controls.Remove(TestTestTab);
                     tabControl1.Controls.Add(AnswersTestTab);
                     tabControl1.Controls.Add(GradeTestTab);
+                    tabControl1.SelectedTab = AnswersTestTab;
+                    tabControl1.Controls.Remove(TestTestTab);
                     TestTestTab.Controls.Remove(checkAnswersButton);
                     tabControl1.Controls.Add(TestTestTab);
                     if (testCreate.ItsTestType == TEST_TYPE.TRUE_OR_FALSE)
@@ -310,21 +316,21 @@ namespace MegaCrammer
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
                             MULTIPLE_CHOICE_CHOICES.E;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
-                            QuestionsOtherAnswersChoice4[countQuestions];
+                            QuestionsOtherAnswersChoice5[countQuestions];
                     }
                     else if (choice6RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
                             MULTIPLE_CHOICE_CHOICES.F;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
-                            QuestionsOtherAnswersChoice4[countQuestions];
+                            QuestionsOtherAnswersChoice6[countQuestions];
                     }
                     else if (choice7RadioButton[countQuestions].Checked == trueTest)
                     {
                         testCreate.get_ItsQuestion(countQuestions).ItsMultipleChoiceUserAnswer =
                             MULTIPLE_CHOICE_CHOICES.G;
                         testCreate.get_ItsQuestion(countQuestions).ItsUserAnswer =
-                            QuestionsOtherAnswersChoice4[countQuestions];
+                            QuestionsOtherAnswersChoice7[countQuestions];
                     }
                 }
             }

@@ -164,9 +164,7 @@ namespace MegaCrammer
             }
             else
             {
-                // Save this file name
                 String userChosenName = saveFileDialogExport.FileName;
-                testFileName = userChosenName;
 
                 if (userChosenName.Equals(""))
                 {
@@ -205,79 +203,79 @@ namespace MegaCrammer
 
         private void ChildForm_Leave(Object sender, EventArgs e)
         {
-            // Each symbol window is closed only when its count of open symbol forms is above zero,
-            // so windows that are not showing are left alone.
-            if (SpanishFormPtr.getNumberSymbolsFormsOpen() > 0)
+            // Each symbol window is closed only when this form has one and its count of open
+            // symbol forms is above zero, so windows that are not showing are left alone.
+            if (SpanishFormPtr != null && SpanishFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 SpanishFormPtr.Close();
             }
 
-            if (FrenchFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (FrenchFormPtr != null && FrenchFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 FrenchFormPtr.Close();
             }
 
-            if (GermanFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (GermanFormPtr != null && GermanFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 GermanFormPtr.Close();
             }
 
-            if (LatinFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (LatinFormPtr != null && LatinFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 LatinFormPtr.Close();
             }
 
-            if (FreeAllSymbolFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (FreeAllSymbolFormPtr != null && FreeAllSymbolFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 FreeAllSymbolFormPtr.Close();
             }
 
-            if(AllSymbolFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if(AllSymbolFormPtr != null && AllSymbolFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 AllSymbolFormPtr.Close();
             }
 
-            if (DanishFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (DanishFormPtr != null && DanishFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 DanishFormPtr.Close();
             }
 
-            if(DutchFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if(DutchFormPtr != null && DutchFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 DutchFormPtr.Close();
             }
 
-            if(GreekFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if(GreekFormPtr != null && GreekFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 GreekFormPtr.Close();
             }
 
-            if(HebrewFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if(HebrewFormPtr != null && HebrewFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 HebrewFormPtr.Close();
             }
 
-            if(IcelandicFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if(IcelandicFormPtr != null && IcelandicFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 IcelandicFormPtr.Close();
             }
 
-            if (ItalianFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (ItalianFormPtr != null && ItalianFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 ItalianFormPtr.Close();
             }
 
-            if (NorwegianFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (NorwegianFormPtr != null && NorwegianFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 NorwegianFormPtr.Close();
             }
 
-            if (PortugueseFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (PortugueseFormPtr != null && PortugueseFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 PortugueseFormPtr.Close();
             }
 
-            if (SwedishFormPtr.getNumberSymbolsFormsOpen() > 0)
+            if (SwedishFormPtr != null && SwedishFormPtr.getNumberSymbolsFormsOpen() > 0)
             {
                 SwedishFormPtr.Close();
             }

@@ -1040,8 +1040,8 @@ namespace MegaCrammer
 				setTestImageDefualt();
 			}
 
-			//initialize the text font
-			textFontType = new Font("Times New Roman", 12);
+			//load the text font
+			textFontType = KTest.ItsFont;
 
 			//set the minimum number of questions
 			if(KTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE)
@@ -1703,6 +1703,34 @@ namespace MegaCrammer
 			{
 				SwedishFormPtr.Close();
 			}
+		}
+
+		//when they upload an image then show it in front of the language pictures and keep it for the test
+		private void UploadImageButton_Click(object sender, System.EventArgs e)
+		{
+			Image tempImage;
+			if(this.fileChooser.ShowDialog() == DialogResult.Cancel)
+			{
+				return;
+			}
+			// The picture is copied out of the file, so the file is not kept locked.
+			try
+			{
+				using(Image fileImage = Image.FromFile(this.fileChooser.FileName))
+				{
+					tempImage = new Bitmap(fileImage);
+				}
+			}
+			catch(Exception)
+			{
+				System.Windows.Forms.MessageBox.Show("The file you chose is not a picture.  Please choose a JPEG, Bitmap, GIF or PNG file.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+			testImage = tempImage;
+			this.CustotestImagePictureBox.Image = testImage;
+			this.CustotestImagePictureBox.Enabled = true;
+			this.CustotestImagePictureBox.Visible = true;
+			this.CustotestImagePictureBox.BringToFront();
 		}
 
 		//when they hit the reset settings button then put the test back to the defualt settings

@@ -469,12 +469,14 @@ namespace MegaCrammer
             this.TaskBarDownloadTestsMenuItem.Name = "TaskBarDownloadTestsMenuItem";
             this.TaskBarDownloadTestsMenuItem.Size = new System.Drawing.Size(203, 22);
             this.TaskBarDownloadTestsMenuItem.Text = "&Donwload Free Tests";
+            this.TaskBarDownloadTestsMenuItem.Click += new System.EventHandler(this.downloadTestsToolStripMenuItem_Click);
             // 
             // TaskBarUploadTestMenuItem
             // 
             this.TaskBarUploadTestMenuItem.Name = "TaskBarUploadTestMenuItem";
             this.TaskBarUploadTestMenuItem.Size = new System.Drawing.Size(203, 22);
             this.TaskBarUploadTestMenuItem.Text = "&Upload Your Tests";
+            this.TaskBarUploadTestMenuItem.Click += new System.EventHandler(this.uploadTestsToolStripMenuItem_Click);
             // 
             // TaskbarLoginToDrataLioMenuItem
             // 
@@ -488,6 +490,7 @@ namespace MegaCrammer
             this.TaskBarRegisterMenuItem.Name = "TaskBarRegisterMenuItem";
             this.TaskBarRegisterMenuItem.Size = new System.Drawing.Size(203, 22);
             this.TaskBarRegisterMenuItem.Text = "&Register For DrataLio";
+            this.TaskBarRegisterMenuItem.Click += new System.EventHandler(this.registerWithDrataLioToolStripMenuItem_Click);
             // 
             // CustotestImagePictureBox
             // 

@@ -134,7 +134,7 @@ namespace MegaCrammer
 
 
                 /* Test for pro features */
-                if (this.formEditionType == EDITION_TYPE.FREE)
+                if (success == true && this.formEditionType == EDITION_TYPE.FREE)
                 {
                     if ((this.formTest.ItsTeacherEdition == false) && (this.formTest.ItsNumberQuestions > 20))
                     {
@@ -705,7 +705,7 @@ namespace MegaCrammer
 
         private void supportForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.quizportal.example/forums/viewforum.php?f=115");
+            this.openWebPage("http://www.quizportal.example/forums/viewforum.php?f=115");
         }
 
         private void aboutMegaCrammerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -723,12 +723,12 @@ namespace MegaCrammer
 
         private void megaCrammerHomepageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.quizportal.example/megacrammer");
+            this.openWebPage("http://www.quizportal.example/megacrammer");
         }
 
         private void drataLioForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.quizportal.example/forums");
+            this.openWebPage("http://www.quizportal.example/forums");
         }
 
         private void reportBugsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -753,7 +753,7 @@ namespace MegaCrammer
 
         private void loginToDrataLioToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.quizportal.example/forums/ucp.php?mode=login");
+            this.openWebPage("http://www.quizportal.example/forums/ucp.php?mode=login");
         }
 
         private void registerWithDrataLioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -768,17 +768,33 @@ namespace MegaCrammer
 
         private void downloadTestsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.forums.quizportal.example/viewforum.php?f=3");
+            this.openWebPage("http://www.forums.quizportal.example/viewforum.php?f=3");
         }
 
         private void uploadTestsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.quizportal.example/forums/posting.php?mode=post&f=3");
+            this.openWebPage("http://www.quizportal.example/forums/posting.php?mode=post&f=3");
         }
 
         private void visitDrataLioForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.forums.quizportal.example");
+            this.openWebPage("http://www.forums.quizportal.example");
+        }
+
+        /// <summary>
+        /// Opens a web page in the system's browser. Where no browser can be started, Process.Start
+        /// throws (under Mono that ends the program), so the user is told instead.
+        /// </summary>
+        private void openWebPage(string address)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+            catch (Win32Exception)
+            {
+                MessageBox.Show("No web browser could be started to open " + address + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void viewToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1024,12 +1040,12 @@ namespace MegaCrammer
         private void ViewStatusBarMenuItem_MouseEnter(object sender, EventArgs e)
         {
 
-            if (ViewStatusBarMenuItem.Visible == false)
+            if (this.statusStrip.Visible == false)
             {
                 toolStripStatusLabel.Text = "Show Status Bar";
 
             }
-            else if (ViewStatusBarMenuItem.Visible == true)
+            else if (this.statusStrip.Visible == true)
             {
 
                 toolStripStatusLabel.Text = "Hide Status Bar";
@@ -1294,6 +1310,7 @@ namespace MegaCrammer
 
                     this.ViewMenuItem.Enabled = true;
                     this.ViewStatusBarMenuItem.Enabled = true;
+                    this.toolBarsToolStripMenuItem.Enabled = true;
 
                     this.viewToolBarsCreateMenuItem.Enabled = true;
                     this.viewToolbarsEditMenuItem.Enabled = true;
@@ -1436,6 +1453,8 @@ namespace MegaCrammer
             else if (this.formEditionType == EDITION_TYPE.FREE)
                 this.Text = "MegaCrammer Free Edition v" + "4.5";
 
+            /* An auto-sizing form leaves its MDI client area 1x1 under Mono, hiding every child window. */
+            this.AutoSize = false;
 
             if (fileName.Length > 0)
             {
@@ -1625,7 +1644,7 @@ namespace MegaCrammer
 
         private void MainWindow_Click(object sender, EventArgs e)
         {
-            this.statusStrip.Text = "Ready";
+            this.toolStripStatusLabel.Text = "Ready";
         }
 
         private void MainWindow_FormClosing(object sender, FormClosingEventArgs e)
@@ -1661,7 +1680,7 @@ namespace MegaCrammer
 
         private void howToUToolStripMenuItem_MouseEnter(object sender, EventArgs e)
         {
-            this.statusStrip.Text = "Learn How To Use The Import Feature";
+            this.toolStripStatusLabel.Text = "Learn How To Use The Import Feature";
 
         }
 

@@ -1716,6 +1716,39 @@ namespace MegaCrammer
 		}
 
 		/*---------------------------------------------------------------------------------------
+		'	This function lets the user pick a picture for the test.  The picture is shown in
+		'   front of the language pictures and goes into the test when it is created.
+		'-------------------------------------------------------------------------------------*/
+		 
+
+		private void UploadImageButton_Click(object sender, System.EventArgs e)
+		{
+			Image tempImage;
+			if (fileChooser.ShowDialog()==DialogResult.Cancel)
+			{
+				return;
+			}
+			// The picture is copied out of the file, so the file is not kept locked.
+			try
+			{
+				using (Image fileImage=Image.FromFile(fileChooser.FileName))
+				{
+					tempImage=new Bitmap(fileImage);
+				}
+			}
+			catch (Exception)
+			{
+				MessageBox.Show("The file you chose is not a picture.  Please choose a JPEG, Bitmap, GIF or PNG file.", "Warning",MessageBoxButtons.OK, MessageBoxIcon.Warning); 
+				return;
+			}
+			testImage=tempImage;
+			CustotestImagePictureBox.Image=testImage;
+			CustotestImagePictureBox.Enabled=true;
+			CustotestImagePictureBox.Visible=true;
+			CustotestImagePictureBox.BringToFront();
+		}
+
+		/*---------------------------------------------------------------------------------------
 		'	This function adds another set of question and answer boxes to the test form.
 		'   This also keeps track of how many questions the current edition of the form is allowed
 		'   to make.

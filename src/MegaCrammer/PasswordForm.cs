@@ -304,7 +304,7 @@ private void InitializeOtherComponents(MC_FUNCTION tempFormFunction, EDITION_TYP
 	
 	// The title is set here at run time and replaces the placeholder title that
 	// InitializeComponent gives the form.
-	this.Text = "Activation Form - Version  " + "4.5";
+	this.Text = "Activation Form - Version " + "4.5";
 
 } // end of InitializeOtherComponents
 
@@ -379,6 +379,36 @@ private void ActivationKeyTextBox4_TextChanged(object sender, EventArgs e)
 
 
 // **************************************************************
+//  procedure: button1_Click
+//
+//    returns: Nothing
+//  arguments: see visual studio .NET (MegaCrammer 2.0 created)
+//
+//    purpose: Manages actions for the upgrade button: submits the
+//			   activation key to the licence service.
+// **************************************************************
+
+private void button1_Click(object sender, EventArgs e)
+{
+	if (ActivationKeyTextBox1.Text.Length == 0 || ActivationKeyTextBox2.Text.Length == 0 ||
+		ActivationKeyTextBox3.Text.Length == 0 || ActivationKeyTextBox4.Text.Length == 0)
+	{
+		MessageBox.Show("Please enter all four parts of your activation key.", "Activation Key", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		return;
+	}
+
+	string key = ActivationKeyTextBox1.Text + "-" + ActivationKeyTextBox2.Text + "-" +
+				 ActivationKeyTextBox3.Text + "-" + ActivationKeyTextBox4.Text;
+
+	// The licence service activates or refuses; the form itself accepts no key and writes
+	// nothing, and stays open so the user can purchase a key or continue.
+	if (!LicenceService.SubmitKey(key, editionToUpgradeTo))
+	{
+		MessageBox.Show("The activation key was not accepted.  MegaCrammer has not been activated.", "Activation Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+	}
+} // end of button1_Click
+
+// **************************************************************
 //  procedure: button2_Click
 //
 //    returns: Nothing
@@ -420,6 +450,8 @@ private void button3_Click(object sender, EventArgs e)
 {
 	// Only Pro and Teacher targets open a store page, and for any other target edition the button
 	// does nothing.
+	try
+	{
 	if (editionToUpgradeTo == EDITION_TYPE.PRO) 
 	{
 		// Process.Start with a web address hands it to the system's default browser.
@@ -428,6 +460,12 @@ private void button3_Click(object sender, EventArgs e)
 	else if (editionToUpgradeTo == EDITION_TYPE.PRO_TEACHER)
 	{
 		System.Diagnostics.Process.Start("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=8");
+	}
+	}
+	catch (Win32Exception)
+	{
+		// no browser could be started: the dialog stays open instead of the program ending
+		MessageBox.Show("No web browser could be started to open the store.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 	}
 	
 	

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using MegaCrammer;
+using Xunit;
+
+public class UpdateTests
+{
+    [Fact]
+    public void CheckForUpdatesDownloadsANewerVersion()
+    {
+        int port = FreePort();
+        string stub = Path.Combine(Path.GetDirectoryName(typeof(UpdateTests).Assembly.Location), "../../../../../stubs/update_server.py");
+        Process server = Process.Start(new ProcessStartInfo("python3", stub + " " + port) { UseShellExecute = false, RedirectStandardError = true });
+        server.BeginErrorReadLine();
+        try
+        {
+            for (int i = 0; i < 50 && !Listening(port); i++)
+                Thread.Sleep(100);
+            List<int> steps = CheckForUpdates(port, out long installerSize);
+            Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, steps.Take(6));
+            Assert.Equal(100, steps.Last());
+            Assert.Equal(262195, installerSize);
+        }
+        finally
+        {
+            server.Kill();
+        }
+    }
+
+    [Fact]
+    public void CheckForUpdatesWithoutAServerEndsQuietly()
+    {
+        List<int> steps = CheckForUpdates(FreePort(), out long installerSize);
+        Assert.Equal(new[] { 2 }, steps);
+        Assert.Equal(-1, installerSize);
+        Assert.DoesNotContain(Harness.Dialogs, d => d.StartsWith("Error"));
+    }
+
+    /// <summary>Points the program's config at the port and clicks Check For Updates in a fresh
+    /// working directory (under Mono the installer's drive-letter path lies below it); returns the
+    /// progress values reported and the size of the installer that landed (-1: none).</summary>
+    private static List<int> CheckForUpdates(int port, out long installerSize)
+    {
+        string config = typeof(MainWindow).Assembly.Location + ".config";
+        string original = File.ReadAllText(config);
+        string cwd = Environment.CurrentDirectory;
+        string dir = Path.Combine(Path.GetTempPath(), "update-test-" + Guid.NewGuid());
+        XDocument xml = XDocument.Parse(original);
+        xml.Descendants("add").Single(a => (string)a.Attribute("key") == "UpdateServer").SetAttributeValue("value", "http://127.0.0.1:" + port + "/");
+        xml.Save(config);
+        Directory.CreateDirectory(dir);
+        Environment.CurrentDirectory = dir;
+        List<int> steps = new List<int>();
+        try
+        {
+            Harness.Run(() =>
+            {
+                Harness.Answer = (f, text) => f is ProgressForm ? DialogResult.None : DialogResult.OK;
+                MainWindow main = new MainWindow(new string[0], false);
+                SynchronizationContext.SetSynchronizationContext(new ThisThreadContext());
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                ((BackgroundWorker)Harness.Field(main, "downloadUpdateBW")).ProgressChanged += (s, e) => steps.Add(e.ProgressPercentage);
+                Harness.Call(main, "checkForUpdatesToolStripMenuItem_Click", main, EventArgs.Empty);
+                main.Dispose();
+            });
+        }
+        finally
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            Environment.CurrentDirectory = cwd;
+            File.WriteAllText(config, original);
+            FileInfo installer = new FileInfo(Path.Combine(dir, "C:/WINDOWS/Temp/Mkrcupdate.msi"));
+            installerSize = installer.Exists ? installer.Length : -1;
+            Directory.Delete(dir, true);
+        }
+        return steps;
+    }
+
+    /// <summary>Mono's WindowsFormsSynchronizationContext posts to the first thread that made one,
+    /// and each Harness.Run is a new thread: this one posts the worker's events to the current thread.</summary>
+    private class ThisThreadContext : SynchronizationContext
+    {
+        private readonly Control control = new Control();
+
+        public ThisThreadContext()
+        {
+            control.CreateControl();
+        }
+
+        public override void Post(SendOrPostCallback d, object state)
+        {
+            control.BeginInvoke(d, state);
+        }
+    }
+
+    private static int FreePort()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
+
+    private static bool Listening(int port)
+    {
+        try { new TcpClient("127.0.0.1", port).Close(); return true; }
+        catch (SocketException) { return false; }
+    }
+}
