@@ -4,6 +4,7 @@
 here="$(cd "$(dirname "$0")" && pwd)"
 dotnet build "$here/src/MegaCrammer" -nologo -v q || exit 1
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$here/mono-fonts.conf"
 exe="$here/src/MegaCrammer/bin/Debug/net48/MegaCrammer.exe"
 if [ -n "$DISPLAY" ]; then
     exec mono "$exe" "$@"

@@ -3,6 +3,7 @@
 # "N passed, N failed". Arguments go to the xunit console runner (e.g. -class StartTests).
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
+export FONTCONFIG_FILE="$PWD/mono-fonts.conf"
 exec 9>/tmp/megacrammer-build.lock
 flock 9
 dotnet build tests/MegaCrammer.Tests -nologo -v q || exit 1
