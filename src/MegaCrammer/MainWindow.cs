@@ -705,7 +705,7 @@ namespace MegaCrammer
 
         private void supportForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.quizportal.example/forums/viewforum.php?f=115");
+            openWebPage("http://www.quizportal.example/forums/viewforum.php?f=115");
         }
 
         private void aboutMegaCrammerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -723,12 +723,12 @@ namespace MegaCrammer
 
         private void megaCrammerHomepageToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.quizportal.example/megacrammer");
+            openWebPage("http://www.quizportal.example/megacrammer");
         }
 
         private void drataLioForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.quizportal.example/forums");
+            openWebPage("http://www.quizportal.example/forums");
         }
 
         private void reportBugsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -753,7 +753,7 @@ namespace MegaCrammer
 
         private void loginToDrataLioToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.quizportal.example/forums/ucp.php?mode=login");
+            openWebPage("http://www.quizportal.example/forums/ucp.php?mode=login");
         }
 
         private void registerWithDrataLioToolStripMenuItem_Click(object sender, EventArgs e)
@@ -768,24 +768,24 @@ namespace MegaCrammer
 
         private void downloadTestsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.forums.quizportal.example/viewforum.php?f=3");
+            openWebPage("http://www.forums.quizportal.example/viewforum.php?f=3");
         }
 
         private void uploadTestsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.quizportal.example/forums/posting.php?mode=post&f=3");
+            openWebPage("http://www.quizportal.example/forums/posting.php?mode=post&f=3");
         }
 
         private void visitDrataLioForumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.openWebPage("http://www.forums.quizportal.example");
+            openWebPage("http://www.forums.quizportal.example");
         }
 
         /// <summary>
         /// Opens a web page in the system's browser. Where no browser can be started, Process.Start
         /// throws (under Mono that ends the program), so the user is told instead.
         /// </summary>
-        private void openWebPage(string address)
+        internal static void openWebPage(string address)
         {
             try
             {

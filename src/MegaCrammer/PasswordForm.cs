@@ -450,22 +450,14 @@ private void button3_Click(object sender, EventArgs e)
 {
 	// Only Pro and Teacher targets open a store page, and for any other target edition the button
 	// does nothing.
-	try
-	{
 	if (editionToUpgradeTo == EDITION_TYPE.PRO) 
 	{
-		// Process.Start with a web address hands it to the system's default browser.
-		System.Diagnostics.Process.Start("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=1");
+		// openWebPage hands the web address to the system's default browser.
+		MainWindow.openWebPage("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=1");
 	}
 	else if (editionToUpgradeTo == EDITION_TYPE.PRO_TEACHER)
 	{
-		System.Diagnostics.Process.Start("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=8");
-	}
-	}
-	catch (Win32Exception)
-	{
-		// no browser could be started: the dialog stays open instead of the program ending
-		MessageBox.Show("No web browser could be started to open the store.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+		MainWindow.openWebPage("http://www.katzreview.example/store/index.php?main_page=product_info&cPath=65&products_id=8");
 	}
 	
 	

@@ -76,17 +76,7 @@ namespace MegaCrammer
 
         private void registerButton_Click(object sender, EventArgs e)
         {
-            string address = "http://www.quizportal.example/forums/ucp.php?mode=register";
-
-            // as MainWindow's web items do: where no browser can be started, the user is told
-            try
-            {
-                System.Diagnostics.Process.Start(address);
-            }
-            catch (Win32Exception)
-            {
-                MessageBox.Show("No web browser could be started to open " + address + ".", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            }
+            MainWindow.openWebPage("http://www.quizportal.example/forums/ucp.php?mode=register");
         }
     }
 }
