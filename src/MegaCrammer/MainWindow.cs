@@ -48,6 +48,9 @@ namespace MegaCrammer
 
             InitializeComponent();
             this.InitializeOtherComponents(args, success);
+
+            if (shouldCheckForUpdates)
+                this.Shown += delegate { this.checkForUpdates(false); };
         }
 
         private void fileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -312,7 +315,7 @@ namespace MegaCrammer
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            this.Close();
         }
 
         private void printTestToolStripMenuItem_Click(object sender, EventArgs e)
@@ -660,13 +663,14 @@ namespace MegaCrammer
           
             ChildForm testForm = null;
 
-            if (this.formTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE || this.formTest.ItsTestType == TEST_TYPE.TRUE_OR_FALSE || this.formTest.ItsTestType == TEST_TYPE.STUDY_GUIDE)
+            testForm = this.ActiveMdiChild as ChildForm;
+
+            if (testForm.returnTest().ItsTestType == TEST_TYPE.MULTIPLE_CHOICE || testForm.returnTest().ItsTestType == TEST_TYPE.TRUE_OR_FALSE || testForm.returnTest().ItsTestType == TEST_TYPE.STUDY_GUIDE)
             {
                 MessageBox.Show("Only fill in the blank tests can use the language symbols.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
-                testForm = this.ActiveMdiChild as ChildForm;
                 testForm.MakeSymbolsAppear();
             }
 
@@ -1456,6 +1460,11 @@ namespace MegaCrammer
             /* An auto-sizing form leaves its MDI client area 1x1 under Mono, hiding every child window. */
             this.AutoSize = false;
 
+            /* Mono raises no MdiChildActivate when the last child window closes; its removal runs the handler instead. */
+            foreach (Control control in this.Controls)
+                if (control is MdiClient)
+                    control.ControlRemoved += this.MainWindow_MdiChildActivate;
+
             if (fileName.Length > 0)
             {
                 openedByFile = true;
@@ -1547,7 +1556,7 @@ namespace MegaCrammer
             this.updateProgressForm = new ProgressForm(MC_FUNCTION.CHECK_FOR_UPDATES);
             updateProgressForm.setProgressBarValue(1);
             updateProgressForm.setProgressBarLabelText("Connecting To Server... Please Wait");
-            this.downloadUpdateBW.RunWorkerAsync(calledByUser);
+            (calledByUser ? this.downloadUpdateBW : this.statupDownlaodUpdateBW).RunWorkerAsync(calledByUser);
 
             if (calledByUser)
                 updateProgressForm.ShowDialog();
@@ -1636,7 +1645,7 @@ namespace MegaCrammer
 
         private void MainWindow_MdiChildActivate(object sender, EventArgs e)
         {
-            if (this.MdiChildren.LongLength == 1)
+            if (this.ActiveMdiChild == null)
             {
                 this.SetChildMenusSetCondition(false);
             }

@@ -10,7 +10,7 @@ using Xunit;
 public class CreateGradeTests
 {
     /// <summary>Types the questions and answers into the new test dialog and presses Create Test.</summary>
-    static void FillAndCreate(Form form, params string[] questionsAndAnswers)
+    internal static void FillAndCreate(Form form, params string[] questionsAndAnswers)
     {
         int count = questionsAndAnswers.Length / 2;
         for (int k = (int)Harness.Field(form, "numberTotalQuestion"); k < count; k++)

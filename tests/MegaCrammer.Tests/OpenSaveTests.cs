@@ -277,4 +277,81 @@ public class OpenSaveTests
             Done(main);
         });
     }
+
+    [Fact]
+    public void ExitAsksOnceSavesAndClosesTheMainWindow()
+    {
+        Harness.Run(() =>
+        {
+            MainWindow main = Main();
+            string file = Temp("exit.kmc");
+            Choose(NewChild(main), "saveFileDialog", file);
+            Func<Form, string, DialogResult> save = Harness.Answer;
+            Harness.Answer = (f, text) => text.Contains("save your test") ? DialogResult.Yes : save(f, text);
+            Harness.Dialogs.Clear();
+            Invoke(main, "exitToolStripMenuItem_Click", main, EventArgs.Empty);
+            Assert.Single(Harness.Dialogs, d => d.Contains("save your test"));
+            Assert.DoesNotContain(Harness.Dialogs, d => d.StartsWith("Error"));
+            Assert.True(File.Exists(file));
+            Assert.True(main.IsDisposed);
+        });
+    }
+
+    static bool ChildMenusShown(MainWindow main)
+    {
+        return new[] { "FileSaveMenuItem", "EditMenuItem", "ToolsMenuItem", "WindowMenuItem" }
+            .All(name => ((ToolStripItem)Harness.Field(main, name)).Available);
+    }
+
+    [Fact]
+    public void ClosingTheMaximizedOfTwoTestsKeepsTheMenusForTheOther()
+    {
+        Harness.Run(() =>
+        {
+            MainWindow main = Main();
+            string file = Temp("two.kmc");
+            Save(main, file).Close();
+            ChildForm first = Open(main, file);
+            ChildForm second = Open(main, file);
+            second.WindowState = FormWindowState.Maximized;
+            Harness.Answer = (f, text) => DialogResult.No;
+            Invoke(main, "closeToolStripMenuItem_Click", main, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.Same(first, main.ActiveMdiChild);
+            Assert.True(ChildMenusShown(main));
+            Invoke(main, "closeToolStripMenuItem_Click", main, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.False(ChildMenusShown(main));
+            Done(main);
+        });
+    }
+
+    [Fact]
+    public void SymbolsFollowTheActiveTest()
+    {
+        Harness.Run(() =>
+        {
+            MainWindow main = Main();
+            string blanksFile = Temp("blanks.kmc"), choicesFile = Temp("choices.kmc");
+            Save(main, blanksFile).Close();
+            test t = new test { ItsTestType = TEST_TYPE.MULTIPLE_CHOICE, ItsSubject = SUBJECT.SCIENCE, ItsLanguage = LANGUAGE.ALL_LANGUAGES, ItsNumberChoices = 2 };
+            CreateGradeTests.FillAndCreate(new NewEverythingTestForm(t, EDITION_TYPE.FREE), "Q1", "A1", "Q2", "A2");
+            ChildForm made = new ChildForm("Unsaved Test", t, false, false, true, EDITION_TYPE.FREE) { MdiParent = main };
+            made.Show();
+            Choose(made, "saveFileDialog", choicesFile);
+            made.SaveTest();
+            made.Close();
+            ChildForm blanks = Open(main, blanksFile);
+            ChildForm choices = Open(main, choicesFile);
+            Harness.Dialogs.Clear();
+            blanks.Activate();
+            Invoke(main, "symbolsToolStripMenuItem_Click", main, EventArgs.Empty);
+            Assert.Empty(Harness.Dialogs);
+            Assert.NotNull(Harness.Field(blanks, "FreeAllSymbolFormPtr"));
+            choices.Activate();
+            Invoke(main, "symbolsToolStripMenuItem_Click", main, EventArgs.Empty);
+            Assert.Single(Harness.Dialogs, d => d.Contains("Only fill in the blank tests"));
+            Done(main);
+        });
+    }
 }

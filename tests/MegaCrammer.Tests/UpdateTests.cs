@@ -25,10 +25,16 @@ public class UpdateTests
         {
             for (int i = 0; i < 50 && !Listening(port); i++)
                 Thread.Sleep(100);
-            List<int> steps = CheckForUpdates(port, out long installerSize);
-            Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, steps.Take(6));
-            Assert.Equal(100, steps.Last());
-            Assert.Equal(262195, installerSize);
+            // Upgrade > Check For Updates, then the program's own quiet check at start, which shows
+            // its progress window (0) only once a newer version is found.
+            foreach (bool atStart in new[] { false, true })
+            {
+                List<int> steps = CheckForUpdates(port, atStart, out long installerSize);
+                Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, steps.Where(step => step != 0).Take(6));
+                Assert.Contains(100, steps);
+                Assert.Equal(atStart, steps.Contains(0));
+                Assert.Equal(262195, installerSize);
+            }
         }
         finally
         {
@@ -39,16 +45,17 @@ public class UpdateTests
     [Fact]
     public void CheckForUpdatesWithoutAServerEndsQuietly()
     {
-        List<int> steps = CheckForUpdates(FreePort(), out long installerSize);
+        List<int> steps = CheckForUpdates(FreePort(), true, out long installerSize);
         Assert.Equal(new[] { 2 }, steps);
         Assert.Equal(-1, installerSize);
         Assert.DoesNotContain(Harness.Dialogs, d => d.StartsWith("Error"));
     }
 
-    /// <summary>Points the program's config at the port and clicks Check For Updates in a fresh
-    /// working directory (under Mono the installer's drive-letter path lies below it); returns the
-    /// progress values reported and the size of the installer that landed (-1: none).</summary>
-    private static List<int> CheckForUpdates(int port, out long installerSize)
+    /// <summary>Points the program's config at the port and, in a fresh working directory (under Mono
+    /// the installer's drive-letter path lies below it), starts the program's own check (atStart) or
+    /// clicks Check For Updates; returns the progress values reported and the size of the installer
+    /// that landed (-1: none).</summary>
+    private static List<int> CheckForUpdates(int port, bool atStart, out long installerSize)
     {
         string config = typeof(MainWindow).Assembly.Location + ".config";
         string original = File.ReadAllText(config);
@@ -65,11 +72,17 @@ public class UpdateTests
             Harness.Run(() =>
             {
                 Harness.Answer = (f, text) => f is ProgressForm ? DialogResult.None : DialogResult.OK;
-                MainWindow main = new MainWindow(new string[0], false);
+                MainWindow main = new MainWindow(new string[0], atStart);
                 SynchronizationContext.SetSynchronizationContext(new ThisThreadContext());
                 WindowsFormsSynchronizationContext.AutoInstall = false;
-                ((BackgroundWorker)Harness.Field(main, "downloadUpdateBW")).ProgressChanged += (s, e) => steps.Add(e.ProgressPercentage);
-                Harness.Call(main, "checkForUpdatesToolStripMenuItem_Click", main, EventArgs.Empty);
+                BackgroundWorker worker = (BackgroundWorker)Harness.Field(main, atStart ? "statupDownlaodUpdateBW" : "downloadUpdateBW");
+                worker.ProgressChanged += (s, e) => steps.Add(e.ProgressPercentage);
+                if (atStart)
+                    main.Show();
+                else
+                    Harness.Call(main, "checkForUpdatesToolStripMenuItem_Click", main, EventArgs.Empty);
+                while (worker.IsBusy)
+                    Application.DoEvents();
                 main.Dispose();
             });
         }
