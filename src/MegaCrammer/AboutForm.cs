@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -14,7 +13,6 @@ namespace MegaCrammer
         private Label editionLabel;
         private Label versionLabel;
         private Button okButton;
-        private Container components = null;
 
         public AboutForm(EDITION_TYPE formEdition)
         {
@@ -26,15 +24,6 @@ namespace MegaCrammer
                 editionLabel.Text = "Pro Edition";
             else if (formEdition == EDITION_TYPE.FREE)
                 editionLabel.Text = "Free Edition";
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

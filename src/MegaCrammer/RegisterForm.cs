@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -14,20 +13,10 @@ namespace MegaCrammer
         private Label messageLabel;
         private Button registerButton;
         private Button closeButton;
-        private Container components = null;
 
         public RegisterForm()
         {
             InitializeComponent();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
