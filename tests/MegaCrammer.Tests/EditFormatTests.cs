@@ -13,21 +13,8 @@ public class EditFormatTests
 	// A test made as NewEverythingTestForm makes one: rows filled, then its own Create Test button.
 	static test MakeTest(TEST_TYPE type, params string[] qa)
 	{
-		test t = new test();
-		t.ItsTestType = type;
-		t.ItsSubject = SUBJECT.MATH;
-		t.ItsLanguage = LANGUAGE.ALL_LANGUAGES;
-		t.ItsNumberChoices = 4;
-		NewEverythingTestForm form = new NewEverythingTestForm(t, EDITION_TYPE.PRO);
-		form.Show();
-		for (int i = 1; i <= qa.Length / 2; i++)
-		{
-			if (((TextBox[])Harness.Field(form, "moreQuestionsTextBoxes"))[i] == null)
-				Button(form, "MoreQuestionsButton").PerformClick();
-			((TextBox[])Harness.Field(form, "moreQuestionsTextBoxes"))[i].Text = qa[2 * i - 2];
-			((TextBox[])Harness.Field(form, "moreAnswerTextBoxes"))[i].Text = qa[2 * i - 1];
-		}
-		Button(form, "CreateTestButton").PerformClick();
+		test t = new test { ItsTestType = type, ItsSubject = SUBJECT.MATH, ItsLanguage = LANGUAGE.ALL_LANGUAGES, ItsNumberChoices = 4 };
+		CreateGradeTests.FillAndCreate(new NewEverythingTestForm(t, EDITION_TYPE.PRO), qa);
 		return t;
 	}
 
