@@ -1487,6 +1487,7 @@ namespace MegaCrammer
                     int qPtrMeToo4 = 0;
                     int qPtrMeToo5 = 0;
                     int qPtrMeToo6 = 0;
+                    bool enoughQuestions = testCreate.ItsNumberQuestions >= testCreate.ItsNumberChoices;
                     // Now, we find the number at random...
                     // try first choice!
 
@@ -1514,9 +1515,9 @@ namespace MegaCrammer
                         qPtrMeToo = rand.Next(1, testCreate.ItsNumberQuestions);
 
                         // Linear probing: step forward through the question indexes, wrapping from
-                        // N back to 1, until the index differs from those already taken. This
-                        // needs at least as many questions as choices, or the loop never ends.
-                        while (qPtrMeToo == qPtrMe)
+                        // N back to 1, until the index differs from those already taken. With fewer
+                        // questions than choices no probing is done, so choices may repeat.
+                        while (enoughQuestions && (qPtrMeToo == qPtrMe))
                         {
                             if (qPtrMeToo >= testCreate.ItsNumberQuestions)
                             {
@@ -1546,7 +1547,7 @@ namespace MegaCrammer
                             // Each later slot is checked only against the slots picked before it.
                             // A clash with the correct question's index (test) is not ruled out on
                             // this first pass.
-                            while ((qPtrMeToo2 == qPtrMe) || (qPtrMeToo2 == qPtrMeToo))
+                            while (enoughQuestions && ((qPtrMeToo2 == qPtrMe) || (qPtrMeToo2 == qPtrMeToo)))
                             {
                                 if (qPtrMeToo2 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1575,7 +1576,7 @@ namespace MegaCrammer
                         {
                             qPtrMeToo3 = rand.Next(1, testCreate.ItsNumberQuestions);
 
-                            while ((qPtrMeToo3 == qPtrMe) || (qPtrMeToo3 == qPtrMeToo) || (qPtrMeToo3 == qPtrMeToo2))
+                            while (enoughQuestions && ((qPtrMeToo3 == qPtrMe) || (qPtrMeToo3 == qPtrMeToo) || (qPtrMeToo3 == qPtrMeToo2)))
                             {
                                 if (qPtrMeToo3 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1603,7 +1604,7 @@ namespace MegaCrammer
                         {
                             qPtrMeToo4 = rand.Next(1, testCreate.ItsNumberQuestions);
 
-                            while ((qPtrMeToo4 == qPtrMe) || (qPtrMeToo4 == qPtrMeToo) || (qPtrMeToo4 == qPtrMeToo2) || (qPtrMeToo4 == qPtrMeToo3))
+                            while (enoughQuestions && ((qPtrMeToo4 == qPtrMe) || (qPtrMeToo4 == qPtrMeToo) || (qPtrMeToo4 == qPtrMeToo2) || (qPtrMeToo4 == qPtrMeToo3)))
                             {
                                 if (qPtrMeToo4 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1631,7 +1632,7 @@ namespace MegaCrammer
                         {
                             qPtrMeToo5 = rand.Next(1, testCreate.ItsNumberQuestions);
 
-                            while ((qPtrMeToo5 == qPtrMe) || (qPtrMeToo5 == qPtrMeToo) || (qPtrMeToo5 == qPtrMeToo2) || (qPtrMeToo5 == qPtrMeToo3) || (qPtrMeToo5 == qPtrMeToo4))
+                            while (enoughQuestions && ((qPtrMeToo5 == qPtrMe) || (qPtrMeToo5 == qPtrMeToo) || (qPtrMeToo5 == qPtrMeToo2) || (qPtrMeToo5 == qPtrMeToo3) || (qPtrMeToo5 == qPtrMeToo4)))
                             {
                                 if (qPtrMeToo5 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1659,7 +1660,7 @@ namespace MegaCrammer
                         {
                             qPtrMeToo6 = rand.Next(1, testCreate.ItsNumberQuestions);
 
-                            while ((qPtrMeToo6 == qPtrMe) || (qPtrMeToo6 == qPtrMeToo) || (qPtrMeToo6 == qPtrMeToo2) || (qPtrMeToo6 == qPtrMeToo3) || (qPtrMeToo6 == qPtrMeToo4) || (qPtrMeToo6 == qPtrMeToo5))
+                            while (enoughQuestions && ((qPtrMeToo6 == qPtrMe) || (qPtrMeToo6 == qPtrMeToo) || (qPtrMeToo6 == qPtrMeToo2) || (qPtrMeToo6 == qPtrMeToo3) || (qPtrMeToo6 == qPtrMeToo4) || (qPtrMeToo6 == qPtrMeToo5)))
                             {
                                 if (qPtrMeToo6 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1687,7 +1688,7 @@ namespace MegaCrammer
                     {
                         // For slot 1 the test skips qPtrMe itself. Each loop leaves its own index
                         // out of the comparison, or it would never end.
-                        while ((qPtrMe == qPtrMeToo) || (qPtrMe == qPtrMeToo2) || (qPtrMe == qPtrMeToo3) || (qPtrMe == qPtrMeToo4) || (qPtrMe == qPtrMeToo5) || (qPtrMe == qPtrMeToo6))
+                        while (enoughQuestions && ((qPtrMe == qPtrMeToo) || (qPtrMe == qPtrMeToo2) || (qPtrMe == qPtrMeToo3) || (qPtrMe == qPtrMeToo4) || (qPtrMe == qPtrMeToo5) || (qPtrMe == qPtrMeToo6)))
                         {
                             if (qPtrMe >= testCreate.ItsNumberQuestions)
                             {
@@ -1709,7 +1710,7 @@ namespace MegaCrammer
                     }
                     else
                     {
-                        while ((qPtrMeToo == qPtrMe) || (qPtrMeToo == qPtrMeToo2) || (qPtrMeToo == qPtrMeToo3) || (qPtrMeToo == qPtrMeToo4) || (qPtrMeToo == qPtrMeToo5) || (qPtrMeToo == qPtrMeToo6))
+                        while (enoughQuestions && ((qPtrMeToo == qPtrMe) || (qPtrMeToo == qPtrMeToo2) || (qPtrMeToo == qPtrMeToo3) || (qPtrMeToo == qPtrMeToo4) || (qPtrMeToo == qPtrMeToo5) || (qPtrMeToo == qPtrMeToo6)))
                         {
                             if (qPtrMeToo >= testCreate.ItsNumberQuestions)
                             {
@@ -1736,7 +1737,7 @@ namespace MegaCrammer
                         {
                             // The comparison order here differs from the first pass, but the set
                             // checked is the same: every slot except this one.
-                            while ((qPtrMeToo2 == qPtrMe) || (qPtrMeToo2 == qPtrMeToo) || (qPtrMeToo2 == qPtrMeToo4) || (qPtrMeToo2 == qPtrMeToo5) || (qPtrMeToo2 == qPtrMeToo6) || (qPtrMeToo2 == qPtrMeToo3))
+                            while (enoughQuestions && ((qPtrMeToo2 == qPtrMe) || (qPtrMeToo2 == qPtrMeToo) || (qPtrMeToo2 == qPtrMeToo4) || (qPtrMeToo2 == qPtrMeToo5) || (qPtrMeToo2 == qPtrMeToo6) || (qPtrMeToo2 == qPtrMeToo3)))
                             {
                                 if (qPtrMeToo2 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1763,7 +1764,7 @@ namespace MegaCrammer
                         }
                         else
                         {
-                            while ((qPtrMeToo3 == qPtrMe) || (qPtrMeToo3 == qPtrMeToo) || (qPtrMeToo3 == qPtrMeToo2) || (qPtrMeToo3 == qPtrMeToo5) || (qPtrMeToo3 == qPtrMeToo6) || (qPtrMeToo3 == qPtrMeToo4))
+                            while (enoughQuestions && ((qPtrMeToo3 == qPtrMe) || (qPtrMeToo3 == qPtrMeToo) || (qPtrMeToo3 == qPtrMeToo2) || (qPtrMeToo3 == qPtrMeToo5) || (qPtrMeToo3 == qPtrMeToo6) || (qPtrMeToo3 == qPtrMeToo4)))
                             {
                                 if (qPtrMeToo3 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1788,7 +1789,7 @@ namespace MegaCrammer
                         }
                         else
                         {
-                            while ((qPtrMeToo4 == qPtrMe) || (qPtrMeToo4 == qPtrMeToo) || (qPtrMeToo4 == qPtrMeToo2) || (qPtrMeToo4 == qPtrMeToo6) || (qPtrMeToo4 == qPtrMeToo5) || (qPtrMeToo4 == qPtrMeToo3))
+                            while (enoughQuestions && ((qPtrMeToo4 == qPtrMe) || (qPtrMeToo4 == qPtrMeToo) || (qPtrMeToo4 == qPtrMeToo2) || (qPtrMeToo4 == qPtrMeToo6) || (qPtrMeToo4 == qPtrMeToo5) || (qPtrMeToo4 == qPtrMeToo3)))
                             {
                                 if (qPtrMeToo4 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1814,7 +1815,7 @@ namespace MegaCrammer
                         }
                         else
                         {
-                            while ((qPtrMeToo5 == qPtrMe) || (qPtrMeToo5 == qPtrMeToo) || (qPtrMeToo5 == qPtrMeToo2) || (qPtrMeToo5 == qPtrMeToo3) || (qPtrMeToo5 == qPtrMeToo4) || (qPtrMeToo5 == qPtrMeToo6))
+                            while (enoughQuestions && ((qPtrMeToo5 == qPtrMe) || (qPtrMeToo5 == qPtrMeToo) || (qPtrMeToo5 == qPtrMeToo2) || (qPtrMeToo5 == qPtrMeToo3) || (qPtrMeToo5 == qPtrMeToo4) || (qPtrMeToo5 == qPtrMeToo6)))
                             {
                                 if (qPtrMeToo5 >= testCreate.ItsNumberQuestions)
                                 {
@@ -1840,7 +1841,7 @@ namespace MegaCrammer
                         }
                         else
                         {
-                            while ((qPtrMeToo6 == qPtrMe) || (qPtrMeToo6 == qPtrMeToo) || (qPtrMeToo6 == qPtrMeToo2) || (qPtrMeToo6 == qPtrMeToo3) || (qPtrMeToo6 == qPtrMeToo4) || (qPtrMeToo6 == qPtrMeToo5))
+                            while (enoughQuestions && ((qPtrMeToo6 == qPtrMe) || (qPtrMeToo6 == qPtrMeToo) || (qPtrMeToo6 == qPtrMeToo2) || (qPtrMeToo6 == qPtrMeToo3) || (qPtrMeToo6 == qPtrMeToo4) || (qPtrMeToo6 == qPtrMeToo5)))
                             {
                                 if (qPtrMeToo6 >= testCreate.ItsNumberQuestions)
                                 {
@@ -2698,7 +2699,7 @@ namespace MegaCrammer
                     int qPtr;
                     // Next(1, 3) gives 1 or 2; 1 means the shown statement is true and 2 means it
                     // is false.
-                    qPtr = catch1.Next(1, 3); // 1 or 2
+                    qPtr = testCreate.ItsNumberQuestions > 1 ? catch1.Next(1, 3) : 1; // 1 or 2
 
                     if (qPtr == 1)
                     {
@@ -2734,8 +2735,8 @@ namespace MegaCrammer
                         qPtrMe = 0;
 
                         // Picks 1 to N-1, then steps past this question's own index, wrapping from
-                        // N to 1. A test with a single question has no other index, so this loop
-                        // never ends.
+                        // N to 1. A test with a single question is always true, so it never
+                        // reaches this loop.
                         qPtrMe = rand3.Next(1, testCreate.ItsNumberQuestions);
                         while (test == qPtrMe)
                         {

@@ -42,8 +42,10 @@ public static class Harness
             closer.Stop();
         });
         thread.SetApartmentState(ApartmentState.STA);
+        thread.IsBackground = true;
         thread.Start();
-        thread.Join();
+        if (!thread.Join(TimeSpan.FromMinutes(2)))
+            throw new TimeoutException("the UI thread did not finish");
         if (failure != null)
             throw new Exception("failed on the UI thread", failure);
     }

@@ -174,6 +174,31 @@ public class OpenSaveTests
         });
     }
 
+    [Theory]
+    [InlineData(TEST_TYPE.MULTIPLE_CHOICE, 2)]
+    [InlineData(TEST_TYPE.TRUE_OR_FALSE, 1)]
+    public void OlderTestWithFewerQuestionsThanChoicesOpens(TEST_TYPE type, int questions)
+    {
+        string file = Temp("few" + type + ".kmc");
+        BinaryFormatter f = new BinaryFormatter();
+        using (FileStream s = new FileStream(file, FileMode.Create))
+        {
+            // A 3.6 multiple-choice test opens with four choices.
+            testRecord r = new testRecord(type, questions, "Old", "Me", "C");
+            r.TextFont = new Font("Arial", 10); r.TestLanguage = LANGUAGE.ALL_LANGUAGES;
+            f.Serialize(s, r);
+            for (int i = 1; i <= questions; i++) f.Serialize(s, new questionRecord(i, "Q" + i, "A" + i));
+        }
+        Harness.Run(() =>
+        {
+            MainWindow main = Main();
+            // A single true-or-false question drew a false statement only half the time.
+            for (int n = 0; n < 5; n++)
+                Assert.Equal(questions, Open(main, file).returnTest().ItsNumberQuestions);
+            Done(main);
+        });
+    }
+
     [Fact]
     public void ExportThenImportGivesTheQuestionsBack()
     {
