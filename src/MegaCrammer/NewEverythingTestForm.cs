@@ -68,7 +68,7 @@ namespace MegaCrammer
 		private Label[] moreQuestionsLabels;
 		private TextBox[] moreAnswerTextBoxes;
 		private Label[] moreAnswerLables;
-		private bool canceled;
+		private bool canceled=true;
 		private Color textColor;
 		private Color backgroundColor;
 		private Font textFontType;
@@ -757,6 +757,7 @@ namespace MegaCrammer
 			{
 				loadTestData(KTest);
 				CreatingTestLabel.Text= "Creating Test... creating dialog";
+				canceled=false;
 				Close();
 			}
 		}
@@ -1155,8 +1156,8 @@ namespace MegaCrammer
 		}
 
 		/// <summary>
-		/// Callers read this after the form closes to decide whether to keep the test. It is true
-		/// only when the Cancel button was clicked.
+		/// Callers read this after the form closes to decide whether to keep the test. It is false
+		/// only when the test was created.
 		/// </summary>
 		public bool getIfCanceled()
 		{
