@@ -230,12 +230,15 @@ public class test : IDisposable
 		int questionNumber;
 		question tempQuestion = null;
 
-		for (int count = 1; count < itsNumberQuestions; count ++)
+		for (int count = 1; count <= itsNumberQuestions; count ++)
 		{
-			questionNumber = itsQuestions[count].ItsOriginalOrderNumber;
-			tempQuestion = itsQuestions[questionNumber];
-			itsQuestions[questionNumber] = itsQuestions[count];
-			itsQuestions[count] = tempQuestion;
+			while (itsQuestions[count].ItsOriginalOrderNumber != count)
+			{
+				questionNumber = itsQuestions[count].ItsOriginalOrderNumber;
+				tempQuestion = itsQuestions[questionNumber];
+				itsQuestions[questionNumber] = itsQuestions[count];
+				itsQuestions[count] = tempQuestion;
+			}
 		}
 	}
 
