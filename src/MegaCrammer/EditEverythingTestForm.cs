@@ -83,7 +83,7 @@ namespace MegaCrammer
 		private Font textFontType;
 		private Enum textFontStyle;
 
-		private bool canceled;
+		private bool canceled = true;
 
 		private FrenchSymbolForm FrenchFormPtr;
 		private GermanSymbolForm GermanFormPtr;
@@ -773,6 +773,7 @@ namespace MegaCrammer
 				// check.
 				loadTestData(KTest);
 				CreatingTestLabel.Text = "Creating Test... creating dialog";
+				canceled = false;
 				this.Close();
 			}
 		}

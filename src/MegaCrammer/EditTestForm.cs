@@ -58,9 +58,9 @@ namespace MegaCrammer
 		test editTest;
 
 		/// <summary>
-		/// Set only by Cancel. Closing the window any other way leaves it false.
+		/// Cleared only by OK. Closing the window any other way leaves it true.
 		/// </summary>
-		bool canceled;
+		bool canceled=true;
 
 		/// <summary>
 		/// The designer layout is built first, so the controls exist before
@@ -1126,9 +1126,10 @@ namespace MegaCrammer
 			}//if(true == boolEditionIncomplete)
 
 			// Closing only on success keeps the dialog open after any message, so the user can
-			// correct the choice. OK never sets canceled.
+			// correct the choice.
 			if(true == boolEditionIncomplete)
 			{
+				canceled=false;
 				Close();
 			}
 		}//private void OkButton_Click(object sender, System.EventArgs e)
@@ -1181,7 +1182,7 @@ namespace MegaCrammer
 			}
 		}
 		/// <summary>
-		/// True only if Cancel was clicked. Callers use it because OK does not set a DialogResult.
+		/// False only if OK closed the form. Callers use it because OK does not set a DialogResult.
 		/// </summary>
 		public bool getIfCanceled(){
 			return canceled;

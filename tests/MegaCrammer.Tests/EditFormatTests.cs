@@ -50,6 +50,15 @@ public class EditFormatTests
 		{
 			ChildForm child;
 			MainWindow main = OpenInMain(MakeTest(TEST_TYPE.FILL_IN_THE_BLANK, "2+2", "4", "3+3", "5"), out child);
+			// Closing either dialog by its close box, after Yes to the warning, leaves the test as it was.
+			TextBox[] answers = (TextBox[])Harness.Field(child, "userAnswersTextBox");
+			answers[1].Text = "4";
+			Harness.Answer = (f, text) => f is EditEverythingTestForm || f is EditTestForm ? DialogResult.Cancel : DialogResult.Yes;
+			Harness.Call(main, "editTestDataToolStripMenuItem_Click", null, EventArgs.Empty);
+			Harness.Call(main, "editTestTypeToolStripMenuItem_Click", null, EventArgs.Empty);
+			Assert.Same(child, main.MdiChildren.Single());
+			Assert.Equal("4", answers[1].Text);
+
 			Font font = new Font(FontFamily.GenericSerif, 14);
 			((FontDialog)Harness.Field(child, "fontDialog")).Font = font;
 			child.ChangeFont();
