@@ -5,7 +5,7 @@ using MegaCrammer;
 using Xunit;
 
 /// <summary>
-/// Issue 11: create a test through the new test dialogs, take it in the child window and grade it.
+/// Create a test through the new test dialogs, take it in the child window and grade it.
 /// </summary>
 public class CreateGradeTests
 {

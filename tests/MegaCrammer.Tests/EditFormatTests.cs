@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using MegaCrammer;
 using Xunit;
 
-/// <summary>Issue 13 items 1-4: edit, reverse, clear/restart and formatting.</summary>
+/// <summary>Edit, reverse, clear/restart and formatting.</summary>
 public class EditFormatTests
 {
 	// A test made as NewEverythingTestForm makes one: rows filled, then its own Create Test button.

@@ -8,8 +8,8 @@ using MegaCrammer;
 using Xunit;
 
 /// <summary>
-/// Issue 8: the custom test image uploaded in the new test dialog. The button is disabled in the
-/// free edition, so the dialog is created for PRO (behind the edition check).
+/// The custom test image uploaded in the new test dialog. The button is disabled in the free
+/// edition, so the dialog is created for PRO (behind the edition check).
 /// </summary>
 public class ImageTests
 {
