@@ -220,7 +220,7 @@ namespace MegaCrammer
 				progForm.setProgressBarValue(temp2 >= 99.0 ? 99 : (int) (Math.Floor(temp2) + 1.0));
 				progForm.setProgressBarLabelText("Creating Questions...");
 
-				// The radio buttons keep the fixed fonts ChildForm.4.cs gives them.
+				// The radio buttons keep the fixed fonts ChildForm_CreateTestTab.cs gives them.
 				questionLablesTextBox[i].Font = testCreate.ItsFont;
 				if (testCreate.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK)
 				{
