@@ -13,13 +13,13 @@ namespace MegaCrammer
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ChildForm));
             this.gradeCustomImagePictureBox = new System.Windows.Forms.PictureBox();
             this.GradeTabCommentLabelTextBox = new System.Windows.Forms.TextBox();
-            this.TypeOftestMultipleChoicePictureBoxGrade = new System.Windows.Forms.PictureBox();
+            this.TypeOfTestMultipleChoicePictureBoxGrade = new System.Windows.Forms.PictureBox();
             this.TestTestTab = new System.Windows.Forms.TabPage();
-            this.CustotestImage = new System.Windows.Forms.PictureBox();
+            this.CustomTestImage = new System.Windows.Forms.PictureBox();
             this.ConnectToSymbolFormTextBox = new System.Windows.Forms.TextBox();
             this.PrintEndingLogoPictureBox = new System.Windows.Forms.PictureBox();
             this.TestTabCommentLabelTextBox = new System.Windows.Forms.TextBox();
-            this.TypeOftestMultipleChoicePictureBox = new System.Windows.Forms.PictureBox();
+            this.TypeOfTestMultipleChoicePictureBox = new System.Windows.Forms.PictureBox();
             this.TypeOfTestForeignVocabularyAllLanguages = new System.Windows.Forms.PictureBox();
             this.TypeOfTestKnowledgeTestPictureBox = new System.Windows.Forms.PictureBox();
             this.TypeOfTestVocabularyEnglishPictureBox = new System.Windows.Forms.PictureBox();
@@ -50,7 +50,7 @@ namespace MegaCrammer
             this.answersCustomImagePictureBox = new System.Windows.Forms.PictureBox();
             this.AnswersTabCommentLabelTextBox = new System.Windows.Forms.TextBox();
             this.TypeOfTestForeignVocabularyAllLanguagesAnswers = new System.Windows.Forms.PictureBox();
-            this.TypeOftestMultipleChoicePictureBoxAnswers = new System.Windows.Forms.PictureBox();
+            this.TypeOfTestMultipleChoicePictureBoxAnswers = new System.Windows.Forms.PictureBox();
             this.TypeOfTestForeignVocabularyLanguageSpanishPictureBoxGrade = new System.Windows.Forms.PictureBox();
             this.TypeOfTestForeignVocabularyLanguageItalianPictureBoxGrade = new System.Windows.Forms.PictureBox();
             this.TypeOfTestForeignVocabularyLanguageLatinPictureBoxGrade = new System.Windows.Forms.PictureBox();
@@ -100,11 +100,11 @@ namespace MegaCrammer
             this.statusBarPanel1 = new System.Windows.Forms.StatusBarPanel();
             this.saveFileDialogExport = new System.Windows.Forms.SaveFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.gradeCustomImagePictureBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBoxGrade)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBoxGrade)).BeginInit();
             this.TestTestTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.CustotestImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CustomTestImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrintEndingLogoPictureBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestVocabularyEnglishPictureBox)).BeginInit();
@@ -131,7 +131,7 @@ namespace MegaCrammer
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageItalianPictureBoxAnswers)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.answersCustomImagePictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguagesAnswers)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBoxAnswers)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBoxAnswers)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageSpanishPictureBoxGrade)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageItalianPictureBoxGrade)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageLatinPictureBoxGrade)).BeginInit();
@@ -187,27 +187,27 @@ namespace MegaCrammer
             this.GradeTabCommentLabelTextBox.TabIndex = 53;
             this.GradeTabCommentLabelTextBox.Text = "Comment: No Comment";
             // 
-            // TypeOftestMultipleChoicePictureBoxGrade
+            // TypeOfTestMultipleChoicePictureBoxGrade
             // 
-            this.TypeOftestMultipleChoicePictureBoxGrade.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.TypeOftestMultipleChoicePictureBoxGrade.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.TypeOftestMultipleChoicePictureBoxGrade.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.TypeOftestMultipleChoicePictureBoxGrade.Image = ((System.Drawing.Image)(resources.GetObject("TypeOftestMultipleChoicePictureBoxGrade.Image")));
-            this.TypeOftestMultipleChoicePictureBoxGrade.Location = new System.Drawing.Point(647, 208);
-            this.TypeOftestMultipleChoicePictureBoxGrade.Name = "TypeOftestMultipleChoicePictureBoxGrade";
-            this.TypeOftestMultipleChoicePictureBoxGrade.Size = new System.Drawing.Size(88, 24);
-            this.TypeOftestMultipleChoicePictureBoxGrade.TabIndex = 50;
-            this.TypeOftestMultipleChoicePictureBoxGrade.TabStop = false;
+            this.TypeOfTestMultipleChoicePictureBoxGrade.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.TypeOfTestMultipleChoicePictureBoxGrade.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.TypeOfTestMultipleChoicePictureBoxGrade.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TypeOfTestMultipleChoicePictureBoxGrade.Image = ((System.Drawing.Image)(resources.GetObject("TypeOfTestMultipleChoicePictureBoxGrade.Image")));
+            this.TypeOfTestMultipleChoicePictureBoxGrade.Location = new System.Drawing.Point(647, 208);
+            this.TypeOfTestMultipleChoicePictureBoxGrade.Name = "TypeOfTestMultipleChoicePictureBoxGrade";
+            this.TypeOfTestMultipleChoicePictureBoxGrade.Size = new System.Drawing.Size(88, 24);
+            this.TypeOfTestMultipleChoicePictureBoxGrade.TabIndex = 50;
+            this.TypeOfTestMultipleChoicePictureBoxGrade.TabStop = false;
             // 
             // TestTestTab
             // 
             this.TestTestTab.AutoScroll = true;
             this.TestTestTab.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.TestTestTab.Controls.Add(this.CustotestImage);
+            this.TestTestTab.Controls.Add(this.CustomTestImage);
             this.TestTestTab.Controls.Add(this.ConnectToSymbolFormTextBox);
             this.TestTestTab.Controls.Add(this.PrintEndingLogoPictureBox);
             this.TestTestTab.Controls.Add(this.TestTabCommentLabelTextBox);
-            this.TestTestTab.Controls.Add(this.TypeOftestMultipleChoicePictureBox);
+            this.TestTestTab.Controls.Add(this.TypeOfTestMultipleChoicePictureBox);
             this.TestTestTab.Controls.Add(this.TypeOfTestForeignVocabularyAllLanguages);
             this.TestTestTab.Controls.Add(this.TypeOfTestKnowledgeTestPictureBox);
             this.TestTestTab.Controls.Add(this.TypeOfTestVocabularyEnglishPictureBox);
@@ -235,16 +235,16 @@ namespace MegaCrammer
             this.TestTestTab.Text = "      Test      ";
             this.TestTestTab.Click += new System.EventHandler(this.TestTestTab_Click);
             // 
-            // CustotestImage
+            // CustomTestImage
             // 
-            this.CustotestImage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.CustotestImage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.CustotestImage.Image = ((System.Drawing.Image)(resources.GetObject("CustotestImage.Image")));
-            this.CustotestImage.Location = new System.Drawing.Point(549, 112);
-            this.CustotestImage.Name = "CustotestImage";
-            this.CustotestImage.Size = new System.Drawing.Size(197, 131);
-            this.CustotestImage.TabIndex = 346;
-            this.CustotestImage.TabStop = false;
+            this.CustomTestImage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.CustomTestImage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CustomTestImage.Image = ((System.Drawing.Image)(resources.GetObject("CustomTestImage.Image")));
+            this.CustomTestImage.Location = new System.Drawing.Point(549, 112);
+            this.CustomTestImage.Name = "CustomTestImage";
+            this.CustomTestImage.Size = new System.Drawing.Size(197, 131);
+            this.CustomTestImage.TabIndex = 346;
+            this.CustomTestImage.TabStop = false;
             // 
             // ConnectToSymbolFormTextBox
             // 
@@ -281,17 +281,17 @@ namespace MegaCrammer
             this.TestTabCommentLabelTextBox.TabIndex = 34;
             this.TestTabCommentLabelTextBox.Text = "Comment: No Comment";
             // 
-            // TypeOftestMultipleChoicePictureBox
+            // TypeOfTestMultipleChoicePictureBox
             // 
-            this.TypeOftestMultipleChoicePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.TypeOftestMultipleChoicePictureBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.TypeOftestMultipleChoicePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.TypeOftestMultipleChoicePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("TypeOftestMultipleChoicePictureBox.Image")));
-            this.TypeOftestMultipleChoicePictureBox.Location = new System.Drawing.Point(653, 208);
-            this.TypeOftestMultipleChoicePictureBox.Name = "TypeOftestMultipleChoicePictureBox";
-            this.TypeOftestMultipleChoicePictureBox.Size = new System.Drawing.Size(88, 24);
-            this.TypeOftestMultipleChoicePictureBox.TabIndex = 26;
-            this.TypeOftestMultipleChoicePictureBox.TabStop = false;
+            this.TypeOfTestMultipleChoicePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.TypeOfTestMultipleChoicePictureBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.TypeOfTestMultipleChoicePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TypeOfTestMultipleChoicePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("TypeOfTestMultipleChoicePictureBox.Image")));
+            this.TypeOfTestMultipleChoicePictureBox.Location = new System.Drawing.Point(653, 208);
+            this.TypeOfTestMultipleChoicePictureBox.Name = "TypeOfTestMultipleChoicePictureBox";
+            this.TypeOfTestMultipleChoicePictureBox.Size = new System.Drawing.Size(88, 24);
+            this.TypeOfTestMultipleChoicePictureBox.TabIndex = 26;
+            this.TypeOfTestMultipleChoicePictureBox.TabStop = false;
             // 
             // TypeOfTestForeignVocabularyAllLanguages
             // 
@@ -655,18 +655,18 @@ namespace MegaCrammer
             this.TypeOfTestForeignVocabularyAllLanguagesAnswers.TabIndex = 114;
             this.TypeOfTestForeignVocabularyAllLanguagesAnswers.TabStop = false;
             // 
-            // TypeOftestMultipleChoicePictureBoxAnswers
+            // TypeOfTestMultipleChoicePictureBoxAnswers
             // 
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.TypeOftestMultipleChoicePictureBoxAnswers.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.TypeOftestMultipleChoicePictureBoxAnswers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Image = ((System.Drawing.Image)(resources.GetObject("TypeOftestMultipleChoicePictureBoxAnswers.Image")));
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Location = new System.Drawing.Point(653, 208);
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Name = "TypeOftestMultipleChoicePictureBoxAnswers";
-            this.TypeOftestMultipleChoicePictureBoxAnswers.Size = new System.Drawing.Size(88, 24);
-            this.TypeOftestMultipleChoicePictureBoxAnswers.TabIndex = 112;
-            this.TypeOftestMultipleChoicePictureBoxAnswers.TabStop = false;
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Image = ((System.Drawing.Image)(resources.GetObject("TypeOfTestMultipleChoicePictureBoxAnswers.Image")));
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Location = new System.Drawing.Point(653, 208);
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Name = "TypeOfTestMultipleChoicePictureBoxAnswers";
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.Size = new System.Drawing.Size(88, 24);
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.TabIndex = 112;
+            this.TypeOfTestMultipleChoicePictureBoxAnswers.TabStop = false;
             // 
             // TypeOfTestForeignVocabularyLanguageSpanishPictureBoxGrade
             // 
@@ -889,7 +889,7 @@ namespace MegaCrammer
             this.AnswersTestTab.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.AnswersTestTab.Controls.Add(this.answersCustomImagePictureBox);
             this.AnswersTestTab.Controls.Add(this.AnswersTabCommentLabelTextBox);
-            this.AnswersTestTab.Controls.Add(this.TypeOftestMultipleChoicePictureBoxAnswers);
+            this.AnswersTestTab.Controls.Add(this.TypeOfTestMultipleChoicePictureBoxAnswers);
             this.AnswersTestTab.Controls.Add(this.TypeOfTestForeignVocabularyAllLanguagesAnswers);
             this.AnswersTestTab.Controls.Add(this.TypeOfTestKnowledgeTestPictureBoxAnswers);
             this.AnswersTestTab.Controls.Add(this.TypeOfTestVocabularyEnglishPictureBoxAnswers);
@@ -1023,7 +1023,7 @@ namespace MegaCrammer
             this.GradeTestTab.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.GradeTestTab.Controls.Add(this.gradeCustomImagePictureBox);
             this.GradeTestTab.Controls.Add(this.GradeTabCommentLabelTextBox);
-            this.GradeTestTab.Controls.Add(this.TypeOftestMultipleChoicePictureBoxGrade);
+            this.GradeTestTab.Controls.Add(this.TypeOfTestMultipleChoicePictureBoxGrade);
             this.GradeTestTab.Controls.Add(this.TypeOfTestForeignVocabularyAllLanguagesGrade);
             this.GradeTestTab.Controls.Add(this.TypeOfTestKnowledgeTestPictureBoxGrade);
             this.GradeTestTab.Controls.Add(this.TypeOfTestVocabularyEnglishPictureBoxGrade);
@@ -1193,12 +1193,12 @@ namespace MegaCrammer
             this.Leave += new System.EventHandler(this.ChildForm_Leave);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChildForm_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.gradeCustomImagePictureBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBoxGrade)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBoxGrade)).EndInit();
             this.TestTestTab.ResumeLayout(false);
             this.TestTestTab.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.CustotestImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CustomTestImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.PrintEndingLogoPictureBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestVocabularyEnglishPictureBox)).EndInit();
@@ -1225,7 +1225,7 @@ namespace MegaCrammer
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageItalianPictureBoxAnswers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.answersCustomImagePictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguagesAnswers)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.TypeOftestMultipleChoicePictureBoxAnswers)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestMultipleChoicePictureBoxAnswers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageSpanishPictureBoxGrade)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageItalianPictureBoxGrade)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageLatinPictureBoxGrade)).EndInit();

@@ -23,13 +23,13 @@ namespace MegaCrammer
 		/// Each test type and each language has its own icon on the test, answers and grade tabs.
 		/// The fields ending in Grade and Answers are the copies on those tabs.
 		/// </summary>
-		private System.Windows.Forms.PictureBox TypeOftestMultipleChoicePictureBoxGrade;
+		private System.Windows.Forms.PictureBox TypeOfTestMultipleChoicePictureBoxGrade;
 		private System.Windows.Forms.TabPage TestTestTab;
-		private System.Windows.Forms.PictureBox CustotestImage;
+		private System.Windows.Forms.PictureBox CustomTestImage;
 		private System.Windows.Forms.TextBox ConnectToSymbolFormTextBox;
 		private System.Windows.Forms.PictureBox PrintEndingLogoPictureBox;
 		private System.Windows.Forms.TextBox TestTabCommentLabelTextBox;
-		private System.Windows.Forms.PictureBox TypeOftestMultipleChoicePictureBox;
+		private System.Windows.Forms.PictureBox TypeOfTestMultipleChoicePictureBox;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyAllLanguages;
 		private System.Windows.Forms.PictureBox TypeOfTestKnowledgeTestPictureBox;
 		private System.Windows.Forms.PictureBox TypeOfTestVocabularyEnglishPictureBox;
@@ -60,7 +60,7 @@ namespace MegaCrammer
 		private System.Windows.Forms.PictureBox answersCustomImagePictureBox;
 		private System.Windows.Forms.TextBox AnswersTabCommentLabelTextBox;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyAllLanguagesAnswers;
-		private System.Windows.Forms.PictureBox TypeOftestMultipleChoicePictureBoxAnswers;
+		private System.Windows.Forms.PictureBox TypeOfTestMultipleChoicePictureBoxAnswers;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyLanguageSpanishPictureBoxGrade;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyLanguageItalianPictureBoxGrade;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyLanguageLatinPictureBoxGrade;

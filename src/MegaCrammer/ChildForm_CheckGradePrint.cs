@@ -694,8 +694,8 @@ namespace MegaCrammer
             // is drawn in its place.
             if (testCreate.ItsImage.Width != 600)
             {
-                CustotestImage.Image = testCreate.ItsImage;
-                e.Graphics.DrawImageUnscaled(CustotestImage.Image, horizontalPos, verticalPos);
+                CustomTestImage.Image = testCreate.ItsImage;
+                e.Graphics.DrawImageUnscaled(CustomTestImage.Image, horizontalPos, verticalPos);
             }
             else
             {

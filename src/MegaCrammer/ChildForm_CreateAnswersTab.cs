@@ -209,8 +209,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.DANISH:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -246,8 +246,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.DUTCH:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -283,8 +283,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.FRENCH:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -319,8 +319,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.GERMAN:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -355,8 +355,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.GREEK:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -391,8 +391,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.HEBREW:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -427,8 +427,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.ICELANDIC:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -463,8 +463,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.ITALIAN:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -499,8 +499,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.LATIN:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -535,8 +535,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.NORWEGIAN:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -572,8 +572,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.PORTUGUESE:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -608,8 +608,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.SPANISH:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -644,8 +644,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     case LANGUAGE.SWEDISH:
                         TypeOfTestForeignVocabularyAllLanguagesAnswers.Enabled = false;
@@ -680,8 +680,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxAnswers.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxAnswers.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxAnswers.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxAnswers.Enabled = false;
                         break;
                     // An unlisted language shows an error box and leaves every built-in picture in
                     // its previous state.

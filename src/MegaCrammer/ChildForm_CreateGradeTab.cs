@@ -210,8 +210,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.DANISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -246,8 +246,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.DUTCH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -282,8 +282,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.FRENCH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -318,8 +318,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.GERMAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -354,8 +354,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.GREEK:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -390,8 +390,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.HEBREW:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -426,8 +426,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.ICELANDIC:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -462,8 +462,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.ITALIAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -498,8 +498,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.LATIN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -534,8 +534,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.NORWEGIAN:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -570,8 +570,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.PORTUGUESE:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -606,8 +606,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.SPANISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -642,8 +642,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     case LANGUAGE.SWEDISH:
                         TypeOfTestForeignVocabularyAllLanguagesGrade.Enabled = false;
@@ -678,8 +678,8 @@ namespace MegaCrammer
                         TypeOfTestKnowledgeTestPictureBoxGrade.Enabled = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Visible = false;
                         TypeOfTestVocabularyEnglishPictureBoxGrade.Enabled = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Visible = false;
-                        TypeOftestMultipleChoicePictureBoxGrade.Enabled = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Visible = false;
+                        TypeOfTestMultipleChoicePictureBoxGrade.Enabled = false;
                         break;
                     // An unknown language shows error 1255 and leaves every picture as it was,
                     // while the custom box is already hidden. The tab can then show no picture, or

@@ -241,16 +241,16 @@ namespace MegaCrammer
             {
                 // A custom image replaces the flag picture boxes entirely. In this branch none of
                 // the flag boxes are touched, so they keep whatever state they had before.
-                CustotestImage.Image = testCreate.ItsImage;
-                CustotestImage.Enabled = true;
-                CustotestImage.Visible = true;
+                CustomTestImage.Image = testCreate.ItsImage;
+                CustomTestImage.Enabled = true;
+                CustomTestImage.Visible = true;
             }
             else
             {
                 // Only the default-width image (600 pixels) leads to the flag choice: the custom
                 // image box is hidden and exactly one language picture is shown.
-                CustotestImage.Enabled = false;
-                CustotestImage.Visible = false;
+                CustomTestImage.Enabled = false;
+                CustomTestImage.Visible = false;
                 // Each language branch enables and shows exactly one picture box and disables and
                 // hides all the others. This includes the knowledge-test, English-vocabulary and
                 // multiple-choice pictures. A new language needs a new picture box, a line in
@@ -291,8 +291,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.DANISH)
                 {
@@ -329,8 +329,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.DUTCH)
                 {
@@ -367,8 +367,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.FRENCH)
                 {
@@ -405,8 +405,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.GERMAN)
                 {
@@ -442,8 +442,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.GREEK)
                 {
@@ -479,8 +479,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.HEBREW)
                 {
@@ -517,8 +517,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.ICELANDIC)
                 {
@@ -555,8 +555,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.ITALIAN)
                 {
@@ -592,8 +592,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.LATIN)
                 {
@@ -629,8 +629,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.NORWEGIAN)
                 {
@@ -666,8 +666,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.PORTUGUESE)
                 {
@@ -703,8 +703,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.SPANISH)
                 {
@@ -740,8 +740,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else if (testCreate.ItsLanguage == LANGUAGE.SWEDISH)
                 {
@@ -777,8 +777,8 @@ namespace MegaCrammer
                     TypeOfTestKnowledgeTestPictureBox.Enabled = false;
                     TypeOfTestVocabularyEnglishPictureBox.Visible = false;
                     TypeOfTestVocabularyEnglishPictureBox.Enabled = false;
-                    TypeOftestMultipleChoicePictureBox.Visible = false;
-                    TypeOftestMultipleChoicePictureBox.Enabled = false;
+                    TypeOfTestMultipleChoicePictureBox.Visible = false;
+                    TypeOfTestMultipleChoicePictureBox.Enabled = false;
                 }
                 else
                 {

@@ -18,7 +18,7 @@ namespace MegaCrammer
 		private System.Windows.Forms.Button ChangeColorButton;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.Button ChangeBackgroundColorButton;
-		private System.Windows.Forms.PictureBox CustotestImagePictureBox;
+		private System.Windows.Forms.PictureBox CustomTestImagePictureBox;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.PictureBox TypeOfTestForeignVocabularyAllLanguages;
 		private System.Windows.Forms.GroupBox groupBox1;
@@ -139,7 +139,7 @@ namespace MegaCrammer
 			this.ChangeColorButton = new System.Windows.Forms.Button();
 			this.label1 = new System.Windows.Forms.Label();
 			this.ChangeBackgroundColorButton = new System.Windows.Forms.Button();
-			this.CustotestImagePictureBox = new System.Windows.Forms.PictureBox();
+			this.CustomTestImagePictureBox = new System.Windows.Forms.PictureBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.TypeOfTestForeignVocabularyAllLanguages = new System.Windows.Forms.PictureBox();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -182,7 +182,7 @@ namespace MegaCrammer
 			this.MoreQuestionsButton = new System.Windows.Forms.Button();
 			this.fileChooser = new System.Windows.Forms.OpenFileDialog();
 			this.colorGroupBox.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).BeginInit();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageGreekPictureBox)).BeginInit();
@@ -267,16 +267,16 @@ namespace MegaCrammer
 			this.ChangeBackgroundColorButton.Text = "Change Background Color";
 			this.ChangeBackgroundColorButton.Click += new System.EventHandler(this.ChangeBackgroundColorButton_Click);
 			// 
-			// CustotestImagePictureBox
+			// CustomTestImagePictureBox
 			// 
-			this.CustotestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)); //added anchoring for new enlarged window
-			this.CustotestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.CustotestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustotestImagePictureBox.Image")));
-			this.CustotestImagePictureBox.Location = new System.Drawing.Point(8, 40);
-			this.CustotestImagePictureBox.Name = "CustotestImagePictureBox";
-			this.CustotestImagePictureBox.Size = new System.Drawing.Size(197, 131);
-			this.CustotestImagePictureBox.TabIndex = 373;
-			this.CustotestImagePictureBox.TabStop = false;
+			this.CustomTestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)); //added anchoring for new enlarged window
+			this.CustomTestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.CustomTestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustomTestImagePictureBox.Image")));
+			this.CustomTestImagePictureBox.Location = new System.Drawing.Point(8, 40);
+			this.CustomTestImagePictureBox.Name = "CustomTestImagePictureBox";
+			this.CustomTestImagePictureBox.Size = new System.Drawing.Size(197, 131);
+			this.CustomTestImagePictureBox.TabIndex = 373;
+			this.CustomTestImagePictureBox.TabStop = false;
 			// 
 			// label2
 			// 
@@ -299,7 +299,7 @@ namespace MegaCrammer
 			// 
 			// groupBox1
 			// 
-			this.groupBox1.Controls.Add(this.CustotestImagePictureBox);
+			this.groupBox1.Controls.Add(this.CustomTestImagePictureBox);
 			this.groupBox1.Controls.Add(this.TypeOfTestForeignVocabularyLanguageGreekPictureBox);
 			this.groupBox1.Controls.Add(this.label2);
 			this.groupBox1.Controls.Add(this.TypeOfTestForeignVocabularyLanguagePortuguesePictureBox);
@@ -738,7 +738,7 @@ namespace MegaCrammer
 			this.Load += new System.EventHandler(this.EditEverythingTestForm_Load);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.EditEverythingTestForm_FormClosing);
 			this.colorGroupBox.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).EndInit();
 			this.groupBox1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageGreekPictureBox)).EndInit();
@@ -881,7 +881,7 @@ namespace MegaCrammer
 
 			// Starts from the designer image. It is replaced below when the test carries a custom
 			// image.
-			testImage = CustotestImagePictureBox.Image;
+			testImage = CustomTestImagePictureBox.Image;
 
 			// KTest is the caller's own test object. loadTestData writes the edits straight into
 			// it when Create Test is pressed.
@@ -1034,7 +1034,7 @@ namespace MegaCrammer
 			if(KTest.ItsImage.Height != 600)
 			{
 				testImage = KTest.ItsImage;
-				CustotestImagePictureBox.Image = KTest.ItsImage;
+				CustomTestImagePictureBox.Image = KTest.ItsImage;
 			}
 			else
 			{
@@ -1728,10 +1728,10 @@ namespace MegaCrammer
 				return;
 			}
 			testImage = tempImage;
-			this.CustotestImagePictureBox.Image = testImage;
-			this.CustotestImagePictureBox.Enabled = true;
-			this.CustotestImagePictureBox.Visible = true;
-			this.CustotestImagePictureBox.BringToFront();
+			this.CustomTestImagePictureBox.Image = testImage;
+			this.CustomTestImagePictureBox.Enabled = true;
+			this.CustomTestImagePictureBox.Visible = true;
+			this.CustomTestImagePictureBox.BringToFront();
 		}
 
 		//when they hit the reset settings button then put the test back to the defualt settings
@@ -2052,8 +2052,8 @@ namespace MegaCrammer
 		{
 			// All the preview picture boxes are stacked at the same place and size. Only the one
 			// left visible is seen, so each case must hide all the others.
-			this.CustotestImagePictureBox.Enabled = false;
-			this.CustotestImagePictureBox.Visible = false;
+			this.CustomTestImagePictureBox.Enabled = false;
+			this.CustomTestImagePictureBox.Visible = false;
 			switch (KTest.ItsLanguage)
 			{
 				case LANGUAGE.ALL_LANGUAGES:

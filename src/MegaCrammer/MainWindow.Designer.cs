@@ -65,7 +65,7 @@ namespace MegaCrammer
             this.TaskBarUploadTestMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TaskbarLoginToDrataLioMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TaskBarRegisterMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.CustotestImagePictureBox = new System.Windows.Forms.PictureBox();
+            this.CustomTestImagePictureBox = new System.Windows.Forms.PictureBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.FileMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FileNewMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -167,7 +167,7 @@ namespace MegaCrammer
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.ToolBar.SuspendLayout();
             this.taskbarContextMenu.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.statusStrip.SuspendLayout();
             this.SuspendLayout();
@@ -492,18 +492,18 @@ namespace MegaCrammer
             this.TaskBarRegisterMenuItem.Text = "&Register For DrataLio";
             this.TaskBarRegisterMenuItem.Click += new System.EventHandler(this.registerWithDrataLioToolStripMenuItem_Click);
             // 
-            // CustotestImagePictureBox
+            // CustomTestImagePictureBox
             // 
-            this.CustotestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.CustotestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.CustotestImagePictureBox.Enabled = false;
-            this.CustotestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustotestImagePictureBox.Image")));
-            this.CustotestImagePictureBox.Location = new System.Drawing.Point(546, 256);
-            this.CustotestImagePictureBox.Name = "CustotestImagePictureBox";
-            this.CustotestImagePictureBox.Size = new System.Drawing.Size(208, 152);
-            this.CustotestImagePictureBox.TabIndex = 375;
-            this.CustotestImagePictureBox.TabStop = false;
-            this.CustotestImagePictureBox.Visible = false;
+            this.CustomTestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.CustomTestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CustomTestImagePictureBox.Enabled = false;
+            this.CustomTestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustomTestImagePictureBox.Image")));
+            this.CustomTestImagePictureBox.Location = new System.Drawing.Point(546, 256);
+            this.CustomTestImagePictureBox.Name = "CustomTestImagePictureBox";
+            this.CustomTestImagePictureBox.Size = new System.Drawing.Size(208, 152);
+            this.CustomTestImagePictureBox.TabIndex = 375;
+            this.CustomTestImagePictureBox.TabStop = false;
+            this.CustomTestImagePictureBox.Visible = false;
             // 
             // menuStrip1
             // 
@@ -1539,7 +1539,7 @@ namespace MegaCrammer
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.ToolBar);
             this.Controls.Add(this.menuStrip1);
-            this.Controls.Add(this.CustotestImagePictureBox);
+            this.Controls.Add(this.CustomTestImagePictureBox);
             this.HelpButton = true;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.IsMdiContainer = true;
@@ -1557,7 +1557,7 @@ namespace MegaCrammer
             this.ToolBar.ResumeLayout(false);
             this.ToolBar.PerformLayout();
             this.taskbarContextMenu.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).EndInit();
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.statusStrip.ResumeLayout(false);
@@ -1596,7 +1596,7 @@ namespace MegaCrammer
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialogExport;
         private System.Windows.Forms.ContextMenuStrip taskbarContextMenu;
-        private System.Windows.Forms.PictureBox CustotestImagePictureBox;
+        private System.Windows.Forms.PictureBox CustomTestImagePictureBox;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem FileMenuItem;
         private System.Windows.Forms.ToolStripMenuItem EditMenuItem;

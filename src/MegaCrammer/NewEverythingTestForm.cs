@@ -10,7 +10,7 @@ namespace MegaCrammer
 		private Label TotalQuestionsLabel;
 		private PictureBox TypeOfTestForeignVocabularyAllLanguages;
 		private Button LessQuestionsButton;
-		private PictureBox CustotestImagePictureBox;
+		private PictureBox CustomTestImagePictureBox;
 		private Button MoreQuestionsButton;
 		private PictureBox TypeOfTestKnowledgeTestPictureBox;
 		private Button button3;
@@ -121,7 +121,7 @@ namespace MegaCrammer
 			this.TotalQuestionsLabel = new System.Windows.Forms.Label();
 			this.TypeOfTestForeignVocabularyAllLanguages = new System.Windows.Forms.PictureBox();
 			this.LessQuestionsButton = new System.Windows.Forms.Button();
-			this.CustotestImagePictureBox = new System.Windows.Forms.PictureBox();
+			this.CustomTestImagePictureBox = new System.Windows.Forms.PictureBox();
 			this.MoreQuestionsButton = new System.Windows.Forms.Button();
 			this.TypeOfTestKnowledgeTestPictureBox = new System.Windows.Forms.PictureBox();
 			this.button3 = new System.Windows.Forms.Button();
@@ -166,7 +166,7 @@ namespace MegaCrammer
 			this.fileChooser = new System.Windows.Forms.OpenFileDialog();
 			this.label66 = new System.Windows.Forms.Label();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageSpanishPictureBox)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestVocabularyEnglishPictureBox)).BeginInit();
@@ -233,16 +233,16 @@ namespace MegaCrammer
 			this.LessQuestionsButton.Text = "Less Questions";
 			this.LessQuestionsButton.Click += new System.EventHandler(this.LessQuestionsButton_Click);
 			// 
-			// CustotestImagePictureBox
+			// CustomTestImagePictureBox
 			// 
-			this.CustotestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.CustotestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.CustotestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustotestImagePictureBox.Image")));
-			this.CustotestImagePictureBox.Location = new System.Drawing.Point(8, 40);
-			this.CustotestImagePictureBox.Name = "CustotestImagePictureBox";
-			this.CustotestImagePictureBox.Size = new System.Drawing.Size(197, 131);
-			this.CustotestImagePictureBox.TabIndex = 373;
-			this.CustotestImagePictureBox.TabStop = false;
+			this.CustomTestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.CustomTestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.CustomTestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustomTestImagePictureBox.Image")));
+			this.CustomTestImagePictureBox.Location = new System.Drawing.Point(8, 40);
+			this.CustomTestImagePictureBox.Name = "CustomTestImagePictureBox";
+			this.CustomTestImagePictureBox.Size = new System.Drawing.Size(197, 131);
+			this.CustomTestImagePictureBox.TabIndex = 373;
+			this.CustomTestImagePictureBox.TabStop = false;
 			// 
 			// MoreQuestionsButton
 			// 
@@ -494,7 +494,7 @@ namespace MegaCrammer
 			// 
 			// groupBox1
 			// 
-			this.groupBox1.Controls.Add(this.CustotestImagePictureBox);
+			this.groupBox1.Controls.Add(this.CustomTestImagePictureBox);
 			this.groupBox1.Controls.Add(this.TypeOfTestForeignVocabularyLanguageDutchPictureBox);
 			this.groupBox1.Controls.Add(this.label2);
 			this.groupBox1.Controls.Add(this.TypeOfTestForeignVocabularyLanguageFrenchPictureBox);
@@ -721,7 +721,7 @@ namespace MegaCrammer
 			this.Load += new System.EventHandler(this.NewEverythingTestForm_Load);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NewEverythingTestForm_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyLanguageSpanishPictureBox)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestVocabularyEnglishPictureBox)).EndInit();
@@ -868,7 +868,7 @@ namespace MegaCrammer
 			}
 			// The default custom image is captured from the designer picture box before anything
 			// else can change it. It is what gets saved unless the image is replaced.
-			testImage=CustotestImagePictureBox.Image;
+			testImage=CustomTestImagePictureBox.Image;
 			KTest = new test();
 			KTest = tempTest;
 			this.Text="New";
@@ -1743,10 +1743,10 @@ namespace MegaCrammer
 				return;
 			}
 			testImage=tempImage;
-			CustotestImagePictureBox.Image=testImage;
-			CustotestImagePictureBox.Enabled=true;
-			CustotestImagePictureBox.Visible=true;
-			CustotestImagePictureBox.BringToFront();
+			CustomTestImagePictureBox.Image=testImage;
+			CustomTestImagePictureBox.Enabled=true;
+			CustomTestImagePictureBox.Visible=true;
+			CustomTestImagePictureBox.BringToFront();
 		}
 
 		/*---------------------------------------------------------------------------------------
@@ -1905,8 +1905,8 @@ namespace MegaCrammer
 		{
 			// The custom image box is hidden, and only the picture for the test's language is
 			// shown. All other picture boxes are hidden because they share one position.
-			CustotestImagePictureBox.Enabled=false;
-			CustotestImagePictureBox.Visible=false;
+			CustomTestImagePictureBox.Enabled=false;
+			CustomTestImagePictureBox.Visible=false;
 
 			switch (KTest.ItsLanguage)
 			{

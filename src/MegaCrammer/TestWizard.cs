@@ -23,7 +23,7 @@ namespace MegaCrammer
 		/// Same bounds as the language and type images below it. It is one layer of the stacked
 		/// preview in groupBox1.
 		/// </summary>
-		private System.Windows.Forms.PictureBox CustotestImagePictureBox;
+		private System.Windows.Forms.PictureBox CustomTestImagePictureBox;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Button button8;
 		private System.Windows.Forms.Button button9;
@@ -194,7 +194,7 @@ namespace MegaCrammer
 			this.contextMenu1 = new System.Windows.Forms.ContextMenu();
 			this.label4 = new System.Windows.Forms.Label();
 			this.button7 = new System.Windows.Forms.Button();
-			this.CustotestImagePictureBox = new System.Windows.Forms.PictureBox();
+			this.CustomTestImagePictureBox = new System.Windows.Forms.PictureBox();
 			this.label2 = new System.Windows.Forms.Label();
 			this.button8 = new System.Windows.Forms.Button();
 			this.button9 = new System.Windows.Forms.Button();
@@ -297,7 +297,7 @@ namespace MegaCrammer
 			this.tabPage1 = new System.Windows.Forms.TabPage();
 			this.TestTypeGroupBox = new System.Windows.Forms.GroupBox();
 			this.fontDialog = new System.Windows.Forms.FontDialog();
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).BeginInit();
 			this.groupBox1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).BeginInit();
@@ -369,16 +369,16 @@ namespace MegaCrammer
 			this.button7.TabIndex = 382;
 			this.button7.Text = "Previous";
 			// 
-			// CustotestImagePictureBox
+			// CustomTestImagePictureBox
 			// 
-			this.CustotestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.CustotestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.CustotestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustotestImagePictureBox.Image")));
-			this.CustotestImagePictureBox.Location = new System.Drawing.Point(8, 40);
-			this.CustotestImagePictureBox.Name = "CustotestImagePictureBox";
-			this.CustotestImagePictureBox.Size = new System.Drawing.Size(197, 131);
-			this.CustotestImagePictureBox.TabIndex = 373;
-			this.CustotestImagePictureBox.TabStop = false;
+			this.CustomTestImagePictureBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+			this.CustomTestImagePictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.CustomTestImagePictureBox.Image = ((System.Drawing.Image)(resources.GetObject("CustomTestImagePictureBox.Image")));
+			this.CustomTestImagePictureBox.Location = new System.Drawing.Point(8, 40);
+			this.CustomTestImagePictureBox.Name = "CustomTestImagePictureBox";
+			this.CustomTestImagePictureBox.Size = new System.Drawing.Size(197, 131);
+			this.CustomTestImagePictureBox.TabIndex = 373;
+			this.CustomTestImagePictureBox.TabStop = false;
 			// 
 			// label2
 			// 
@@ -416,7 +416,7 @@ namespace MegaCrammer
 			// 
 			// groupBox1
 			// 
-			this.groupBox1.Controls.Add(this.CustotestImagePictureBox);
+			this.groupBox1.Controls.Add(this.CustomTestImagePictureBox);
 			this.groupBox1.Controls.Add(this.label2);
 			this.groupBox1.Controls.Add(this.TypeOfTestForeignVocabularyAllLanguages);
 			this.groupBox1.Controls.Add(this.TypeOfTestKnowledgeTestPictureBox);
@@ -1390,7 +1390,7 @@ namespace MegaCrammer
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Test Wizard";
 			this.Load += new System.EventHandler(this.TestWizard_Load);
-			((System.ComponentModel.ISupportInitialize)(this.CustotestImagePictureBox)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.CustomTestImagePictureBox)).EndInit();
 			this.groupBox1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestForeignVocabularyAllLanguages)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.TypeOfTestKnowledgeTestPictureBox)).EndInit();

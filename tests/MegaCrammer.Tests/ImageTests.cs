@@ -58,7 +58,7 @@ public class ImageTests
             test t = new test();
             NewEverythingTestForm form = Upload(t, file);
 
-            PictureBox preview = (PictureBox)Harness.Field(form, "CustotestImagePictureBox");
+            PictureBox preview = (PictureBox)Harness.Field(form, "CustomTestImagePictureBox");
             Assert.True(preview.Visible);
             Assert.Equal(0, preview.Parent.Controls.GetChildIndex(preview));
             Assert.Equal(new Size(120, 80), preview.Image.Size);
@@ -70,7 +70,7 @@ public class ImageTests
 
             ChildForm child = new ChildForm("Unsaved Test", t, false, false, true, EDITION_TYPE.PRO);
             child.Show();
-            PictureBox shown = (PictureBox)Harness.Field(child, "CustotestImage");
+            PictureBox shown = (PictureBox)Harness.Field(child, "CustomTestImage");
             Assert.True(shown.Visible);
             Assert.Same(t.ItsImage, shown.Image);
             child.Dispose();
@@ -89,7 +89,7 @@ public class ImageTests
 
             Assert.Contains(Harness.Dialogs, d => d.StartsWith("Warning: The file you chose is not a picture"));
             Assert.Equal(600, ((Image)Harness.Field(form, "testImage")).Width);
-            Assert.False(((PictureBox)Harness.Field(form, "CustotestImagePictureBox")).Visible);
+            Assert.False(((PictureBox)Harness.Field(form, "CustomTestImagePictureBox")).Visible);
             form.Close();
         });
         File.Delete(file);
