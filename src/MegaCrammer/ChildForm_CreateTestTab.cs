@@ -997,7 +997,7 @@ namespace MegaCrammer
             // One generator picks the correct slot or true/false outcome for every question.
             // Distractor picks use separate generators seeded per question.
             Random catch1 = new Random(Module1.rand());
-            int pinacia, holderB;
+            int dimension, holderB;
             System.Drawing.Point p;
 
             // Starting positions for fill-in-the-blank and the study guide. They sit below the
@@ -1156,8 +1156,8 @@ namespace MegaCrammer
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size.Width, myLabel1.Size.Height);
 
                     // Should get the very bottom of the form
-                    pinacia = Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, this.Size.Height);
+                    dimension = Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, this.Size.Height);
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
@@ -1301,8 +1301,8 @@ namespace MegaCrammer
                     choiceGroupBox[test].ForeColor = testCreate.ItsFontColor;
                     choiceGroupBox[test].BackColor = testCreate.ItsBackgroundColor;
                     choiceGroupBox[test].Name = "choiceGroupBox";
-                    pinacia = this.Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, Size.Height);
+                    dimension = this.Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, Size.Height);
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
@@ -1412,8 +1412,8 @@ namespace MegaCrammer
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size.Width, myLabel1.Size.Height);
 
                     // Should get the very bottom of the form, tops of the groupBox
-                    pinacia = Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, Size.Height);
+                    dimension = Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, Size.Height);
                     // Inside a group box, 60 pixels are taken off rather than 47, to allow for the
                     // group box's own border.
                     sizeHolder.X = sizeHolder.X - 60;
@@ -1938,15 +1938,15 @@ namespace MegaCrammer
                     myLabel1.Text = "" + ansOne;
                     myLabel1.AutoSize = true;
 
-                    pinacia = myLabel1.Size.Width;
-                    labelSizeHolder.X = pinacia;
-                    pinacia = myLabel1.Size.Height;
-                    labelSizeHolder.Y = pinacia;
+                    dimension = myLabel1.Size.Width;
+                    labelSizeHolder.X = dimension;
+                    dimension = myLabel1.Size.Height;
+                    labelSizeHolder.Y = dimension;
 
-                    pinacia = Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 76;
@@ -1998,15 +1998,15 @@ namespace MegaCrammer
                     myLabel1.Text = "" + ansTwo;
                     myLabel1.AutoSize = true;
 
-                    pinacia = myLabel1.Size.Width;
-                    labelSizeHolder.X = pinacia;
-                    pinacia = myLabel1.Size.Height;
-                    labelSizeHolder.Y = pinacia;
+                    dimension = myLabel1.Size.Width;
+                    labelSizeHolder.X = dimension;
+                    dimension = myLabel1.Size.Height;
+                    labelSizeHolder.Y = dimension;
 
-                    pinacia = Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 76;
@@ -2056,15 +2056,15 @@ namespace MegaCrammer
                         myLabel1.Text = "" + ansThree;
                         myLabel1.AutoSize = true;
 
-                        pinacia = myLabel1.Size.Width;
-                        labelSizeHolder.X = pinacia;
-                        pinacia = myLabel1.Size.Height;
-                        labelSizeHolder.Y = pinacia;
+                        dimension = myLabel1.Size.Width;
+                        labelSizeHolder.X = dimension;
+                        dimension = myLabel1.Size.Height;
+                        labelSizeHolder.Y = dimension;
 
-                        pinacia = Size.Width;
-                        sizeHolder.X = pinacia;
-                        pinacia = this.Size.Height;
-                        sizeHolder.Y = pinacia;
+                        dimension = Size.Width;
+                        sizeHolder.X = dimension;
+                        dimension = this.Size.Height;
+                        sizeHolder.Y = dimension;
 
                         // From side to side
                         sizeHolder.X = sizeHolder.X - 76;
@@ -2116,15 +2116,15 @@ namespace MegaCrammer
                         myLabel1.Text = "" + ansFour;
                         myLabel1.AutoSize = true;
 
-                        pinacia = myLabel1.Size.Width;
-                        labelSizeHolder.X = pinacia;
-                        pinacia = myLabel1.Size.Height;
-                        labelSizeHolder.Y = pinacia;
+                        dimension = myLabel1.Size.Width;
+                        labelSizeHolder.X = dimension;
+                        dimension = myLabel1.Size.Height;
+                        labelSizeHolder.Y = dimension;
 
-                        pinacia = Size.Width;
-                        sizeHolder.X = pinacia;
-                        pinacia = this.Size.Height;
-                        sizeHolder.Y = pinacia;
+                        dimension = Size.Width;
+                        sizeHolder.X = dimension;
+                        dimension = this.Size.Height;
+                        sizeHolder.Y = dimension;
 
                         // From side to side
                         sizeHolder.X = sizeHolder.X - 76;
@@ -2173,15 +2173,15 @@ namespace MegaCrammer
                         myLabel1.Text = "" + ansFive;
                         myLabel1.AutoSize = true;
 
-                        pinacia = myLabel1.Size.Width;
-                        labelSizeHolder.X = pinacia;
-                        pinacia = myLabel1.Size.Height;
-                        labelSizeHolder.Y = pinacia;
+                        dimension = myLabel1.Size.Width;
+                        labelSizeHolder.X = dimension;
+                        dimension = myLabel1.Size.Height;
+                        labelSizeHolder.Y = dimension;
 
-                        pinacia = Size.Width;
-                        sizeHolder.X = pinacia;
-                        pinacia = this.Size.Height;
-                        sizeHolder.Y = pinacia;
+                        dimension = Size.Width;
+                        sizeHolder.X = dimension;
+                        dimension = this.Size.Height;
+                        sizeHolder.Y = dimension;
 
                         // From side to side
                         sizeHolder.X = sizeHolder.X - 76;
@@ -2230,15 +2230,15 @@ namespace MegaCrammer
                         myLabel1.Text = "" + ansSix;
                         myLabel1.AutoSize = true;
 
-                        pinacia = myLabel1.Size.Width;
-                        labelSizeHolder.X = pinacia;
-                        pinacia = myLabel1.Size.Height;
-                        labelSizeHolder.Y = pinacia;
+                        dimension = myLabel1.Size.Width;
+                        labelSizeHolder.X = dimension;
+                        dimension = myLabel1.Size.Height;
+                        labelSizeHolder.Y = dimension;
 
-                        pinacia = Size.Width;
-                        sizeHolder.X = pinacia;
-                        pinacia = this.Size.Height;
-                        sizeHolder.Y = pinacia;
+                        dimension = Size.Width;
+                        sizeHolder.X = dimension;
+                        dimension = this.Size.Height;
+                        sizeHolder.Y = dimension;
 
                         // From side to side
                         sizeHolder.X = sizeHolder.X - 76;
@@ -2287,15 +2287,15 @@ namespace MegaCrammer
                         myLabel1.Text = "" + ansSeven;
                         myLabel1.AutoSize = true;
 
-                        pinacia = myLabel1.Size.Width;
-                        labelSizeHolder.X = pinacia;
-                        pinacia = myLabel1.Size.Height;
-                        labelSizeHolder.Y = pinacia;
+                        dimension = myLabel1.Size.Width;
+                        labelSizeHolder.X = dimension;
+                        dimension = myLabel1.Size.Height;
+                        labelSizeHolder.Y = dimension;
 
-                        pinacia = Size.Width;
-                        sizeHolder.X = pinacia;
-                        pinacia = this.Size.Height;
-                        sizeHolder.Y = pinacia;
+                        dimension = Size.Width;
+                        sizeHolder.X = dimension;
+                        dimension = this.Size.Height;
+                        sizeHolder.Y = dimension;
 
                         // From side to side
                         sizeHolder.X = sizeHolder.X - 76;
@@ -2353,10 +2353,10 @@ namespace MegaCrammer
 
                     }
 
-                    pinacia = this.Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = this.Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
                     int pinacia2;
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
@@ -2437,8 +2437,8 @@ namespace MegaCrammer
                     {
                         holderB = answerLabelsTextBox[test - 1].Size.Height;
                         questionLocationHolder = answerLabelsTextBox[test - 1].Location; //  previous location
-                        pinacia = questionLocationHolder.Y + holderB + 15;
-                        questionLocationHolder.Y = pinacia;
+                        dimension = questionLocationHolder.Y + holderB + 15;
+                        questionLocationHolder.Y = dimension;
                     }
 
                     questionLablesTextBox[test].Font = testCreate.ItsFont;
@@ -2469,8 +2469,8 @@ namespace MegaCrammer
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size.Width, myLabel1.Size.Height);
 
                     // Should get the very bottom of the form
-                    pinacia = Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, this.Size.Height);
+                    dimension = Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, this.Size.Height);
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
@@ -2579,8 +2579,8 @@ namespace MegaCrammer
                     choiceGroupBox[test].ForeColor = testCreate.ItsFontColor;
                     choiceGroupBox[test].BackColor = testCreate.ItsBackgroundColor;
                     choiceGroupBox[test].Name = "choiceGroupBox";
-                    pinacia = this.Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, Size.Height);
+                    dimension = this.Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, Size.Height);
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
@@ -2686,8 +2686,8 @@ namespace MegaCrammer
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size.Width, myLabel1.Size.Height);
 
                     // Should get the very bottom of the form, tops of the groupBox
-                    pinacia = Size.Width;
-                    sizeHolder = new System.Drawing.Point(pinacia, Size.Height);
+                    dimension = Size.Width;
+                    sizeHolder = new System.Drawing.Point(dimension, Size.Height);
                     sizeHolder.X = sizeHolder.X - 60;
                     questionLablesTextBox[test].Size = new System.Drawing.Size(sizeHolder.X, labelSizeHolder.Y * 2);
                     choiceGroupBox[test].Controls.Add(questionLablesTextBox[test]);
@@ -2818,10 +2818,10 @@ namespace MegaCrammer
 
                     // Answer label size
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size);
-                    pinacia = this.Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = this.Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 76;
@@ -2854,10 +2854,10 @@ namespace MegaCrammer
 
                     // Answer label size
                     labelSizeHolder = new System.Drawing.Point(myLabel1.Size);
-                    pinacia = this.Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = this.Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 76;
@@ -2885,10 +2885,10 @@ namespace MegaCrammer
                     ps1 = new System.Drawing.Point(trueFalseTrueRadioButton[test].Size);
                     ps2 = new System.Drawing.Point(trueFalseFalseRadioButton[test].Size);
 
-                    pinacia = this.Size.Width;
-                    sizeHolder.X = pinacia;
-                    pinacia = this.Size.Height;
-                    sizeHolder.Y = pinacia;
+                    dimension = this.Size.Width;
+                    sizeHolder.X = dimension;
+                    dimension = this.Size.Height;
+                    sizeHolder.Y = dimension;
 
                     // From side to side
                     sizeHolder.X = sizeHolder.X - 47;
