@@ -216,7 +216,7 @@ namespace MegaCrammer
 
 			for (i=1; i<=testCreate.ItsNumberQuestions; i++)
 			{
-				temp2 = (double) i / (double) (testCreate.ItsNumberQuestions) * 100;
+				temp2 = (double) i / testCreate.ItsNumberQuestions * 100;
 				progForm.setProgressBarValue(temp2 >= 99.0 ? 99 : (int) (Math.Floor(temp2) + 1.0));
 				progForm.setProgressBarLabelText("Creating Questions...");
 
