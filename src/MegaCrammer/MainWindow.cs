@@ -1775,7 +1775,7 @@ namespace MegaCrammer
             else if (this.updateProgressForm.getProgressBarValue() == 100)
             {
                 this.updateProgressForm.Close();
-                System.Diagnostics.Process.Start("C:/WINDOWS/Temp/Mkrcupdate.msi");
+                System.Diagnostics.Process.Start(this.updateInstallerPath);
                 this.Close();
             }
             else if (this.updateProgressForm.getProgressBarValue() > 7)

@@ -3,11 +3,16 @@ using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Net;
+using System.Windows.Forms;
 
 namespace MegaCrammer
 {
     public partial class MainWindow
     {
+        /* Where updateProgram writes the installer and downloadUpdateBW_RunWorkerCompleted starts it:
+         * the user's own application data folder, which no other user can write to. */
+        private string updateInstallerPath;
+
         /* Runs on downloadUpdateBW's thread: reports each step (see downloadUpdateBW_ProgressChanged),
          * asks the update server (the UpdateServer setting of the program's config file) for the newest
          * version, and when it is newer than this build's downloads the installer that
@@ -47,8 +52,8 @@ namespace MegaCrammer
                     worker.ReportProgress(6);
 
                     download = response.GetResponseStream();
-                    Directory.CreateDirectory("C:/WINDOWS/Temp");
-                    installer = new FileStream("C:/WINDOWS/Temp/Mkrcupdate.msi", FileMode.Create);
+                    updateInstallerPath = Path.Combine(Application.LocalUserAppDataPath, "Mkrcupdate.msi");
+                    installer = new FileStream(updateInstallerPath, FileMode.Create);
                     worker.ReportProgress(7);
 
                     while ((read = download.Read(buffer, 0, buffer.Length)) > 0)

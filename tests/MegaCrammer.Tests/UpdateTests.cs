@@ -30,7 +30,9 @@ public class UpdateTests
             foreach (bool atStart in new[] { false, true })
             {
                 List<int> steps = CheckForUpdates(port, atStart, out long installerSize);
-                Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, steps.Where(step => step != 0).Take(6));
+                // The named steps in order; under Mono, the progress window's modal loop (0) may
+                // hand on later download percentages ahead of them.
+                Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, steps.Where(step => step != 0 && step <= 7));
                 Assert.Contains(100, steps);
                 Assert.Equal(atStart, steps.Contains(0));
                 Assert.Equal(262195, installerSize);
@@ -51,21 +53,18 @@ public class UpdateTests
         Assert.DoesNotContain(Harness.Dialogs, d => d.StartsWith("Error"));
     }
 
-    /// <summary>Points the program's config at the port and, in a fresh working directory (under Mono
-    /// the installer's drive-letter path lies below it), starts the program's own check (atStart) or
+    /// <summary>Points the program's config at the port, starts the program's own check (atStart) or
     /// clicks Check For Updates; returns the progress values reported and the size of the installer
-    /// that landed (-1: none).</summary>
+    /// that landed in the user's own application data folder (-1: none).</summary>
     private static List<int> CheckForUpdates(int port, bool atStart, out long installerSize)
     {
         string config = typeof(MainWindow).Assembly.Location + ".config";
         string original = File.ReadAllText(config);
-        string cwd = Environment.CurrentDirectory;
-        string dir = Path.Combine(Path.GetTempPath(), "update-test-" + Guid.NewGuid());
         XDocument xml = XDocument.Parse(original);
         xml.Descendants("add").Single(a => (string)a.Attribute("key") == "UpdateServer").SetAttributeValue("value", "http://127.0.0.1:" + port + "/");
         xml.Save(config);
-        Directory.CreateDirectory(dir);
-        Environment.CurrentDirectory = dir;
+        FileInfo installer = new FileInfo(Path.Combine(Application.LocalUserAppDataPath, "Mkrcupdate.msi"));
+        installer.Delete();
         List<int> steps = new List<int>();
         try
         {
@@ -89,11 +88,10 @@ public class UpdateTests
         finally
         {
             WindowsFormsSynchronizationContext.AutoInstall = true;
-            Environment.CurrentDirectory = cwd;
             File.WriteAllText(config, original);
-            FileInfo installer = new FileInfo(Path.Combine(dir, "C:/WINDOWS/Temp/Mkrcupdate.msi"));
+            installer.Refresh();
             installerSize = installer.Exists ? installer.Length : -1;
-            Directory.Delete(dir, true);
+            installer.Delete();
         }
         return steps;
     }
