@@ -1105,7 +1105,7 @@ namespace MegaCrammer
 			CreatePreviousQuestions();
 
 			//set the less questions button to be disabled if nescessary
-			if( (KTest.ItsTestType == TEST_TYPE.FILL_IN_THE_BLANK && KTest.ItsNumberQuestions <= 1) || (KTest.ItsTestType == TEST_TYPE.TRUE_OR_FALSE && KTest.ItsNumberQuestions <= 2) || (KTest.ItsTestType == TEST_TYPE.MULTIPLE_CHOICE && KTest.ItsNumberQuestions <= KTest.ItsNumberChoices) )
+			if(KTest.ItsNumberQuestions <= minTotalQuestion)
 			{
 				this.LessQuestionsButton.Enabled = false;
 			}

@@ -48,6 +48,8 @@ public class EditFormatTests
 	{
 		Harness.Run(() =>
 		{
+			// A one-question study guide is at its minimum, so Less Questions starts disabled.
+			Assert.False(Button(new EditEverythingTestForm(MakeTest(TEST_TYPE.STUDY_GUIDE, "2+2", "4"), EDITION_TYPE.FREE), "LessQuestionsButton").Enabled);
 			ChildForm child;
 			MainWindow main = OpenInMain(MakeTest(TEST_TYPE.FILL_IN_THE_BLANK, "2+2", "4", "3+3", "5"), out child);
 			// Closing either dialog by its close box, after Yes to the warning, leaves the test as it was.
