@@ -103,6 +103,7 @@ namespace MegaCrammer
 		private MathSymbolForm MathFormPtr;
 
 		private Image testImage;
+		private Image defaultTestImage;
 		private test KTest;
 
 		private System.ComponentModel.Container components = null;
@@ -880,8 +881,9 @@ namespace MegaCrammer
 			}
 
 			// Starts from the designer image. It is replaced below when the test carries a custom
-			// image.
+			// image, and Reset Settings puts it back.
 			testImage = CustomTestImagePictureBox.Image;
+			defaultTestImage = testImage;
 
 			// KTest is the caller's own test object. loadTestData writes the edits straight into
 			// it when Create Test is pressed.
@@ -1746,6 +1748,7 @@ namespace MegaCrammer
 			BackgroundDisplayLabel.BackColor = SystemColors.ControlLightLight;
 
 			//add in the test image
+			testImage = defaultTestImage;
 			setTestImageDefualt();
 		}
 

@@ -90,6 +90,7 @@ namespace MegaCrammer
 		private SwedishSymbolForm SwedishFormPtr;
 		private MathSymbolForm MathFormPtr;
 		private Image testImage;
+		private Image defaultTestImage;
 		private TextBox ConnectToSymbolFormTextBox;
 		private TextBox textBoxLastUsedPtr;
 
@@ -867,8 +868,10 @@ namespace MegaCrammer
 				
 			}
 			// The default custom image is captured from the designer picture box before anything
-			// else can change it. It is what gets saved unless the image is replaced.
+			// else can change it. It is what gets saved unless the image is replaced, and what
+			// Reset Settings puts back.
 			testImage=CustomTestImagePictureBox.Image;
+			defaultTestImage=testImage;
 			KTest = new test();
 			KTest = tempTest;
 			this.Text="New";
@@ -1713,6 +1716,7 @@ namespace MegaCrammer
 			ColorDisplayLabel.BackColor=SystemColors.ControlText;
 			backgroundColor=SystemColors.ControlLightLight;
 			BackgroundDisplayLabel.BackColor=SystemColors.ControlLightLight;
+			testImage=defaultTestImage;
 			setTestImageDefualt();
 		}
 

@@ -48,7 +48,7 @@ public class ImageTests
     }
 
     [Fact]
-    public void UploadedPictureGoesIntoTheNewTestAndItsTestTab()
+    public void UploadedPictureGoesIntoTheNewTestAndItsTestTabUntilResetSettings()
     {
         string file = Path.Combine(Path.GetTempPath(), "megacrammer-upload.png");
         using (Bitmap picture = new Bitmap(120, 80))
@@ -74,6 +74,19 @@ public class ImageTests
             Assert.True(shown.Visible);
             Assert.Same(t.ItsImage, shown.Image);
             child.Dispose();
+
+            // Reset Settings puts the default image back, in the edit dialog and in a new test.
+            EditEverythingTestForm edit = new EditEverythingTestForm(t, EDITION_TYPE.PRO);
+            edit.Show();
+            Harness.Call(edit, "MoreLessButtonButton_Click", null, EventArgs.Empty);
+            Harness.Call(edit, "ResetSettingsButton_Click", null, EventArgs.Empty);
+            Harness.Call(edit, "CreateTestButton_Click", null, EventArgs.Empty);
+            Assert.Equal(600, t.ItsImage.Height);
+            test reset = new test();
+            form = Upload(reset, file);
+            Harness.Call(form, "ResetSettingsButton_Click", null, EventArgs.Empty);
+            CreateGradeTests.FillAndCreate(form, "2+2", "4");
+            Assert.Equal(600, reset.ItsImage.Height);
         });
         File.Delete(file);
     }
